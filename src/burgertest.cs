@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class burgertest : MonoBehaviour
+{
+	
+	public void Start()
+	{
+		
+	}
+	
+	public void Update()
+	{
+		
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class closeplayaudio : MonoBehaviour
+{
+	public virtual void Update()
+	{
+		if ( !( GameObject.FindWithTag( "woman" ).transform.position.x >= transform.position.x + 6 ) )
+		{
+			audio.enabled = true;
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class colliderchangeheight : MonoBehaviour
+{
+	public CapsuleCollider capsuleCollider;
+	
+	public virtual void Start()
+	{
+		capsuleCollider = (CapsuleCollider)GetComponent( "CapsuleCollider" );
+	}
+	
+	public virtual void Update()
+	{
+		bool value = true;
+		if ( RuntimeServices.EqualityOperator( oncollisionwoman.slidegirl, (object)value ) )
+		{
+			StartCoroutine( wait0() );
+			StartCoroutine( wait3() );
+		}
+		else if ( RuntimeServices.EqualityOperator( oncollisionwoman.slidedown, (object)value ) )
+		{
+			StartCoroutine( wait2() );
+			StartCoroutine( wait1() );
+		}
+	}
+	
+	public virtual IEnumerator wait2()
+	{
+		yield return new WaitForSeconds( 0.2f );
+		capsuleCollider.direction = 2;
+		float value = 0.2f;
+		Vector3 value2;
+		Vector3 value3 = value2 = capsuleCollider.center;
+		float y;
+		value3.y = y = value;
+		Vector3 vector;
+		capsuleCollider.center = vector = value3;
+	}
+	
+	public virtual IEnumerator wait0()
+	{
+		yield return new WaitForSeconds( 0.2f );
+		capsuleCollider.direction = 2;
+		float value = 1.7f;
+		Vector3 value2;
+		Vector3 value3 = value2 = capsuleCollider.center;
+		float y;
+		value3.y = y = value;
+		Vector3 vector;
+		capsuleCollider.center = vector = value3;
+	}
+	
+	public virtual IEnumerator wait1()
+	{
+		yield return new WaitForSeconds( 1.5f );
+		capsuleCollider.direction = 1;
+		float value = 0.9105843f;
+		Vector3 value2;
+		Vector3 value3 = value2 = capsuleCollider.center;
+		float y;
+		value3.y = y = value;
+		Vector3 vector;
+		capsuleCollider.center = vector = value3;
+	}
+	
+	public virtual IEnumerator wait3()
+	{
+		yield return new WaitForSeconds( 1f );
+		capsuleCollider.direction = 1;
+		float value = 0.9105843f;
+		Vector3 value2;
+		Vector3 value3 = value2 = capsuleCollider.center;
+		float y;
+		value3.y = y = value;
+		Vector3 vector;
+		capsuleCollider.center = vector = value3;
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+[System.Serializable]
+public class countsnowman : MonoBehaviour
+{
+public static int metritis =5;
+
+public void Start () {
+
+metritis=5;
+}
+}

@@ -1,0 +1,20 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class empodio : MonoBehaviour
+{
+	public virtual void OnCollisionEnter( Collision collision )
+	{
+		if ( collision.gameObject.tag == "woman" )
+		{
+			UnityEngine.Object.Destroy( this.gameObject );
+		}
+		
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

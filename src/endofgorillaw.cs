@@ -1,0 +1,26 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class endofgorillaw : MonoBehaviour
+{
+	public virtual void Start()
+	{
+	}
+	
+	public virtual void Update()
+	{
+		if ( RuntimeServices.ToBool( transform.position.x >= 200 ) )
+		{
+		}
+		else
+		{
+			UnityEngine.Object.Destroy( this.gameObject );
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

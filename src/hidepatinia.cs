@@ -1,0 +1,27 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class hidepatinia : MonoBehaviour
+{
+	private bool fl;
+	public GameObject patinia;
+	
+	public virtual void Update()
+	{
+		if ( RuntimeServices.ToBool( GameObject.FindWithTag( "woman" ).transform.position.x + 4 >= transform.position.x ) )
+		{
+		}
+		else if ( !fl )
+		{
+			patinia.SetActive( true );
+			fl = true;
+		}
+		
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,30 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class hidepsistiera : MonoBehaviour
+{
+	public GameObject bridge;
+	
+	public virtual void Start()
+	{
+	}
+	
+	public virtual void Update()
+	{
+	}
+	
+	public virtual void OnTriggerEnter( Collider other )
+	{
+		if ( RuntimeServices.EqualityOperator( other.tag, (object)"woman" ) )
+		{
+			UnityEngine.Object.Destroy( bridge );
+		}
+		
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

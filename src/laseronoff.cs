@@ -1,0 +1,33 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+[Serializable]
+public class laseronoff : MonoBehaviour
+{
+	private float nextActionTime;
+	public float period;
+	
+	public laseronoff()
+	{
+		period = 1f;
+	}
+	
+	public virtual void Update()
+	{
+		if ( RuntimeServices.ToBool( Time.time <= nextActionTime ) )
+		{
+		}
+		else
+		{
+			nextActionTime += period;
+			renderer.enabled = !renderer.enabled;
+			collider.enabled = !collider.enabled;
+		}
+		
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

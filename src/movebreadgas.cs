@@ -1,0 +1,32 @@
+using System;
+using UnityEngine;
+using Random = UnityEngine.Random;
+
+[Serializable]
+public class movebreadgas : MonoBehaviour {
+    public Transform target;
+    public GameObject Bun;
+    public float speed;
+    public float distance;
+    public float disx1;
+    public float disx2;
+    public movebreadgas() {
+        speed = -6f;
+        distance = 30f;
+        disx1 = 10f;
+        disx2 = 40f;
+    }
+    void Start() {
+        transform.position = new Vector3(Random.Range(1030f,1047f),8,Random.Range(Bun.transform.position.z + disx1,Bun.transform.position.z + disx2));
+    }
+    void Update() {
+        if(!(GameObject.FindWithTag("woman").transform.position.z + distance <= transform.position.z))
+            transform.Translate(0, 0, speed * Time.deltaTime);
+        if(!(GameObject.FindWithTag("woman").transform.position.z <= transform.position.z + 1))
+            Destroy(gameObject);
+    }
+    void OnTriggerEnter(Collider other) {
+        if((other.name != "cheese" && other.name != "egg" && other.name != "Bun") && other.name != "Cube")
+            Destroy(gameObject);
+    }
+}

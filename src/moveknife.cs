@@ -1,0 +1,24 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class moveknife : MonoBehaviour {
+    public float thesi;
+    public float speed;
+    public float distance;
+    public float disx1;
+    public float disx2;
+    public float ipsos;
+    public moveknife() {
+        speed = 6f;
+        distance = 30f;
+        disx1 = 50f;
+        disx2 = 100f;
+        ipsos = 6.1134f;
+    }
+    void Start() { }
+    void Update() {
+        transform.Translate(0, speed * Time.deltaTime, 0);
+    }
+    void OnTriggerEnter(Collider other) { }
+}

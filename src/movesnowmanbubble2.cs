@@ -1,0 +1,175 @@
+using UnityEngine;
+using System.Collections;
+[System.Serializable]
+public class movesnowmanbubble2 : MonoBehaviour {
+ public GameObject Bunup;
+ public GameObject bubble;
+ public float speedy=0;
+ [System.NonSerialized]
+ public static float speed=0.4f;
+ float x1=90;
+ float x2;
+ public float z1=-1.38f;
+ public float z2=1.5f;
+ public float y1=-0.65f;
+ public float y2=0.65f;
+ IEnumerator Start() {
+	 yield return new WaitForSeconds(0);
+ }
+ void Update () {
+ transform.Translate(0,0,speed*Time.deltaTime);
+ if(transform.position.z<z1){
+	 Bunup.transform.eulerAngles=new  Vector3(0,180,90);
+ }
+ else  if(transform.position.z>z2){
+	 Bunup.transform.eulerAngles=new  Vector3(0,180,90);
+ }
+ if(transform.position.y<y1){
+	 Bunup.transform.eulerAngles=new  Vector3(0,180,90);
+ }
+  else  if(transform.position.y>y2){
+
+	 Bunup.transform.eulerAngles=new  Vector3(0,0,270);
+ }
+ 
+ if(transform.position.y>0.728f){
+if(transform.position.y>0.728f){
+Vector3 position = this.transform.position;
+position.y = 0.576f;
+transform.position = position;
+ }
+}
+ 
+  else if(transform.position.y<-0.516f){
+	  if(transform.position.y<-0.516f){
+Vector3 position = this.transform.position;
+position.y = -0.397f;
+transform.position = position;
+ }
+ }
+ 
+ else if(transform.position.z<-1.54f){
+	 	  if(transform.position.z<-1.54f){
+Vector3 position = this.transform.position;
+position.z = -1.37365f;
+transform.position = position;
+ }
+} 
+  else if(transform.position.z>1.2f){
+  	  if(transform.position.z>1.2f){
+Vector3 position = this.transform.position;
+position.z = 1.06204f;
+transform.position = position;
+ }
+} 
+ }
+ 
+ void OnTriggerEnter(Collider other) {
+
+	 
+ if(other.name=="Cube" || other.name=="Cube2") {
+	 x2=Random.Range(1,6);
+	 if(x2==1 || x2==3 || x2==5) x1+=90; else x1-=90;
+	 if(x1==360) x1=0; else if(x1==-90) x1=270; else if(x1==-180) x1=180;
+	 else if(x1==-270) x1=90; else if(x1==-360) x1=0;
+	 if(x1==0 ||x1==180){
+	 if(Bunup.transform.position.y>-0.554f) if (Bunup.transform.position.y< -0.305f){
+Vector3 position = Bunup.transform.position;
+position.y = -0.412f;
+Bunup.transform.position = position;
+ } 
+ if(Bunup.transform.position.y>-0.305f) if (Bunup.transform.position.y< -0.06f){
+Vector3 position = Bunup.transform.position;
+position.y = -0.163f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.y>-0.06f) if (Bunup.transform.position.y< 0.1906f){
+Vector3 position = Bunup.transform.position;
+position.y = 0.083f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.y>0.1906f) if (Bunup.transform.position.y< 0.433f){
+Vector3 position = Bunup.transform.position;
+position.y = 0.35f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.y>0.433f) if (Bunup.transform.position.y< 0.695f){
+Vector3 position = Bunup.transform.position;
+position.y = 0.567f;
+Bunup.transform.position = position;
+ }	
+	 }
+	 
+	 if(transform.position.z<-1.5f){
+	 Bunup.transform.eulerAngles=new  Vector3(0,180,90);
+ }
+ else  if(transform.position.z>1.5f){
+	 Bunup.transform.eulerAngles=new  Vector3(0,0,270);
+ }
+ else {
+	 if(Bunup.transform.position.z>-1.461f) if (Bunup.transform.position.z <  -1.202f){
+Vector3 position = Bunup.transform.position;
+position.z = -1.342f;
+Bunup.transform.position = position;
+ } 
+ if(Bunup.transform.position.z>-1.202f) if (Bunup.transform.position.z <  -0.961f){
+Vector3 position = Bunup.transform.position;
+position.z = -1.051f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.z>-0.961f) if (Bunup.transform.position.z <  -0.685f){
+Vector3 position = Bunup.transform.position;
+position.z = -0.799f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.z>-0.685f) if (Bunup.transform.position.z <  -0.42f){
+Vector3 position = Bunup.transform.position;
+position.z = -0.524f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.z>-0.42f) if (Bunup.transform.position.z <  -0.149f){
+Vector3 position = Bunup.transform.position;
+position.z = -0.265f;
+Bunup.transform.position = position;
+ }
+  if(Bunup.transform.position.z>-0.149f) if (Bunup.transform.position.z <  0.13f){
+Vector3 position = Bunup.transform.position;
+position.z = 0.009f;
+Bunup.transform.position = position;
+ }
+   if(Bunup.transform.position.z>0.13f) if (Bunup.transform.position.z <  0.388f){
+Vector3 position = Bunup.transform.position;
+position.z = 0.267f;
+Bunup.transform.position = position;
+ }
+   if(Bunup.transform.position.z>0.388f) if (Bunup.transform.position.z <  0.659f){
+Vector3 position = Bunup.transform.position;
+position.z = 0.533f;
+Bunup.transform.position = position;
+ }
+    if(Bunup.transform.position.z>0.659f) if (Bunup.transform.position.z <  0.922f){
+Vector3 position = Bunup.transform.position;
+position.z = 0.809f;
+Bunup.transform.position = position;
+ }
+     if(Bunup.transform.position.z>0.922f) if (Bunup.transform.position.z <  1.207f){
+Vector3 position = Bunup.transform.position;
+position.z = 1.067923f;
+Bunup.transform.position = position;
+ }
+ }
+ 
+	 Bunup.transform.eulerAngles=new  Vector3(x1,0,270);
+ }
+   else if(other.name=="Cube180") {
+	     x1+=180;
+ if(x1==360) x1=0; else if(x1==-90) x1=270; else if(x1==-180) x1=180;
+	 else if(x1==-270) x1=90; else if(x1==-360) x1=0;
+	 Bunup.transform.eulerAngles=new  Vector3(x1,0,270);
+ }
+  else if(other.name=="snowball2" && bubble.collider.enabled==false) {
+   rigidbody.AddForce(Vector3.right*30);
+   audio.Play(); 
+ }
+ }
+}

@@ -1,0 +1,162 @@
+using UnityEngine;
+using System.Collections;
+	
+public class movesnowmanshoot : MonoBehaviour {
+	public GameObject snowball1;
+	public GameObject snowball2;
+	public GameObject Bunup;
+	private float x1=90;
+	private float x2;
+	public float z1=-1.38f;
+	public float z2=1.5f;
+	public float y1=-0.65f;
+	public float y2=0.65f;
+	static public float speed= 0.4f; 
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		transform.Translate (0,0,speed * Time.deltaTime) ;
+		if(transform.position.z<z1){
+			Bunup.transform.eulerAngles=new Vector3(0,180,90);
+		}else if(transform.position.z>z2){
+			Bunup.transform.eulerAngles=new Vector3(0,180,90);
+		}
+		if(transform.position.y<y1){
+			Bunup.transform.eulerAngles=new Vector3(0,180,90);
+		}else if(transform.position.y>y2){
+			Bunup.transform.eulerAngles=new Vector3(0,0,270);
+		}
+	}
+	
+	IEnumerator OnTriggerEnter (Collider other){
+		if(other.name=="Cube" || other.name=="Cube2"){
+			x2=Random.Range(1,6);
+			if(x2==1 || x2==3 || x2==5){
+				x1=x1+90;
+			}else{
+				x1=x1-90;
+			}
+			if(x1==360){
+				x1=0;
+			}else if(x1==-90){
+				x1=270;
+			}else if(x1==-180){
+				x1=180;
+			}else if(x1==-270){
+				x1=90;
+			}else if(x1==-360){
+				x1=0;
+			}
+			if(x1==0 || x1==180){
+				if(Bunup.transform.position.y>-0.554f && Bunup.transform.position.y<-0.305f){
+					float c=-0.412f;
+					Vector3 v=Bunup.transform.position;
+					v.y=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.y>-0.305f && Bunup.transform.position.y<-0.06f){
+					float c=-0.163f;	
+					Vector3 v=Bunup.transform.position;
+					v.y=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.y>-0.06f && Bunup.transform.position.y<0.1906f){
+					float c=0.083f;
+					Vector3 v=Bunup.transform.position;
+					v.y=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.y>0.1906f && Bunup.transform.position.y<0.433f){
+					float c=0.35f;
+					Vector3 v=Bunup.transform.position;
+					v.y=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.y>0.433f && Bunup.transform.position.y<0.695f){	
+					float c=0.567f;
+					Vector3 v=Bunup.transform.position;
+					v.y=c;
+					Bunup.transform.position=v;
+				}
+			}
+			if(transform.position.z<-1.5f){
+				Bunup.transform.eulerAngles=new Vector3(0,180,90);
+			}else if(transform.position.z>1.5f){
+				Bunup.transform.eulerAngles=new Vector3(0,0,270);
+			}else{
+				if(Bunup.transform.position.z>-1.461f && Bunup.transform.position.z<-1.202f){
+					float c=-1.342f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>-1.202f && Bunup.transform.position.z<-0.961f){
+					float c=-1.051f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>-0.961f && Bunup.transform.position.z<-0.685f){
+					float c=-0.799f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>-0.685f && Bunup.transform.position.z<-0.42f){
+					float c=-0.524f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>-0.42f && Bunup.transform.position.z<-0.149f){
+					float c=-0.265f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>-0.149f && Bunup.transform.position.z<0.13f){
+					float c=0.009f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>0.13f && Bunup.transform.position.z<0.388f){
+					float c=0.267f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>0.388f && Bunup.transform.position.z<0.659f){
+					float c=0.533f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>0.659f && Bunup.transform.position.z<0.922f){
+					float c=0.809f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}else if(Bunup.transform.position.z>0.922f && Bunup.transform.position.z<1.207f){
+					float c=1.067923f;
+					Vector3 v=Bunup.transform.position;
+					v.z=c;
+					Bunup.transform.position=v;
+				}
+			}
+			Bunup.transform.eulerAngles=new Vector3(x1,0,270);
+		}else if(other.name=="Cube180"){
+			x1=x1+180;
+			if(x1==360){
+				x1=0;
+			}else if(x1==-90){
+				x1=270;
+			}else if(x1==-180){
+				x1=180;
+			}else if(x1==-270){
+				x1=90;
+			}else if(x1==-360){
+				x1=0;
+			}
+			Bunup.transform.eulerAngles=new Vector3(x1,0,270);
+		}else if(other.name=="snowball2" || other.name=="Torch_Fire2"){
+			other.collider.enabled=false;
+			rigidbody.AddForce(Vector3.up*260);
+			audio.Play ();
+			yield return new WaitForSeconds (1);
+			other.collider.enabled=true;
+		}
+	}
+}

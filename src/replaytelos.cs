@@ -1,0 +1,14 @@
+/*
+ * Loads the menu scene when this object's collider is clicked.
+ */
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class replaytelos : MonoBehaviour {
+	public virtual void OnMouseDown()
+	{
+		Application.LoadLevel("menu");
+	}
+}

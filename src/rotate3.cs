@@ -1,0 +1,14 @@
+/*
+ * Replaces this object's rotation at start with 180 degrees about y.
+ */
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class rotate3 : MonoBehaviour {
+	public virtual void Start()
+	{
+		transform.eulerAngles = new Vector3(0f, 180f, 0f);
+	}
+}

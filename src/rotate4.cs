@@ -1,0 +1,14 @@
+/*
+ * Replaces this object's rotation at start with 90 degrees about x.
+ */
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class rotate4 : MonoBehaviour {
+	public virtual void Start()
+	{
+		transform.eulerAngles = new Vector3(90f, 0f, 0f);
+	}
+}

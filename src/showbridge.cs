@@ -1,0 +1,27 @@
+/*
+ * Swaps bridgebefore for bridge when an object tagged woman enters this trigger. Other colliders
+ * are ignored.
+ */
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class showbridge : MonoBehaviour {
+	public GameObject bridgebefore;
+
+	public GameObject bridge;
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		if (other.tag == "woman")
+		{
+			bridge.SetActive(true);
+			UnityEngine.Object.Destroy(bridgebefore);
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class spidergorilaforward : MonoBehaviour
+{
+	public Vector3 pointB;
+
+	public float delay1;
+
+	public spidergorilaforward()
+	{
+	}
+
+	public virtual System.Collections.IEnumerator Start()
+	{
+		Vector3 pointA = transform.position;
+
+		for (; ; )
+		{
+			yield return new WaitForSeconds(delay1);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, (float) 7));
+			pointB.x = UnityEngine.Random.Range(pointB.x - 10, pointB.x + 10);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointA, (float) 0));
+		}
+	}
+
+	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
+	{
+		float i = 0.0f;
+		float rate = (float) 3.0f / time;
+
+		while (i < 1.0f)
+		{
+			i += Time.deltaTime * rate;
+			thisTransform.position = Vector3.Lerp(startPos, endPos, i);
+			yield return null;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class spidergorillatetragono : MonoBehaviour
+{
+	public Vector3 pointB;
+
+	public Vector3 pointC;
+
+	public Vector3 pointD;
+
+	public float delay1;
+
+	public spidergorillatetragono()
+	{
+	}
+
+	public virtual System.Collections.IEnumerator Start()
+	{
+		Vector3 pointA = transform.position;
+
+		for (; ; )
+		{
+			yield return new WaitForSeconds(delay1);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, (float) 4));
+			transform.localEulerAngles = new Vector3((float) 0, (float) 360, (float) 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, (float) 4));
+			transform.localEulerAngles = new Vector3((float) 0, (float) -90, (float) 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointC, pointD, (float) 4));
+			transform.localEulerAngles = new Vector3((float) 0, (float) -180, (float) 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointD, pointA, (float) 4));
+			transform.localEulerAngles = new Vector3((float) 0, (float) 90, (float) 0);
+		}
+	}
+
+	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
+	{
+		float i = 0.0f;
+		float rate = (float) 3.0f / time;
+
+		while (i < 1.0f)
+		{
+			i += Time.deltaTime * rate;
+			thisTransform.position = Vector3.Lerp(startPos, endPos, i);
+			yield return null;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

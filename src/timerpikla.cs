@@ -1,0 +1,36 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+using UnityEngine.UI;
+
+[Serializable]
+public class timerpikla : MonoBehaviour
+{
+	[NonSerialized]
+	public static int score;
+
+	[NonSerialized]
+	public static float time;
+
+	private Text text;
+
+	public timerpikla()
+	{
+	}
+
+	public virtual void Start()
+	{
+		text = (Text) GetComponent(typeof(Text));
+		time = (float) 3f;
+	}
+
+	public virtual void Update()
+	{
+		time -= Time.deltaTime;
+		text.text = Boo.Lang.Runtime.RuntimeServices.op_Addition("Time : ", time.ToString("0"));
+	}
+
+	public virtual void Main()
+	{
+	}
+}

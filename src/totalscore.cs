@@ -1,0 +1,23 @@
+/*
+ * Every frame, writes "FIRST : " followed by highscore.highscore1 into this object's TextMesh, so
+ * the label tracks the stored top score.
+ */
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[System.Serializable]
+public class totalscore : MonoBehaviour {
+    public totalscore() {
+    }
+    
+    public virtual void Start() {
+    }
+    
+    public virtual void Update() {
+        TextMesh textm214 = (TextMesh)GetComponent(typeof(TextMesh));
+        textm214.text = (string)RuntimeServices.op_Addition("FIRST : ", highscore.highscore1.ToString());
+    }
+    
+    public virtual void Main() {
+    }
+}
