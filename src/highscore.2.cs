@@ -1,12 +1,14 @@
 /*
  * Counts Timer up by frame time and, once it passes totaltime, loads the "menu" scene. Start
  * resets deneimaisthnarxh, loads the saved "highscore" value into highscore1 (0 when no key
- * exists) and enables auto-rotation.
+ * exists) and enables auto-rotation. With highscore.cs this is one behaviour: Start also finds
+ * this object's Text and Update also writes "High Score : " and highscoreintro.highscore1 in it.
  */
 using UnityEngine;
+using UnityEngine.UI;
 
 [System.Serializable]
-public class highscore : MonoBehaviour {
+public partial class highscore : MonoBehaviour {
 
 	public float Timer;
 	public float totaltime ;
@@ -16,6 +18,7 @@ public class highscore : MonoBehaviour {
     public static int deneimaisthnarxh ;
 	// Use this for initialization
 	public void Start () {
+		text = (Text)GetComponent( typeof( Text ) );
 		
 		deneimaisthnarxh = 0;
 		
@@ -39,5 +42,6 @@ public class highscore : MonoBehaviour {
 		else{
 			Application.LoadLevel("menu");
 		}	
+		text.text = "High Score : " + highscoreintro.highscore1.ToString( "0" );
 	}
 }
