@@ -28,7 +28,7 @@ namespace UnityEngine
         {
             objects.Clear(); coroutines.Clear(); destroyQueue.Clear();
             unloadPending = false; pointed = null; frame = 0;
-            Time.time = 0; Time.timeScale = 1f;
+            Time.now = 0; Time.timeScale = 1f;
             PlayerPrefs.DeleteAll(); Application.Reset(); Debug.log.Clear();
             GUI.pendingPresses.Clear(); GUI.drawn.Clear();
             Input.mouseButtonDown = false; Input.touches.Clear();
@@ -70,7 +70,7 @@ namespace UnityEngine
                 GUI.drawn.Clear();
                 Each("OnGUI");
                 EndFrame();
-                Time.time += Time.deltaTime;
+                Time.now += Time.frameTime * Time.timeScale;
             }
         }
 

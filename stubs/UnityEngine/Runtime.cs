@@ -8,11 +8,13 @@ namespace UnityEngine
 {
     public static class Time
     {
-        public static float time { get; internal set; }
+        // Kept as a double so that frames add up to whole seconds.
+        internal static double now;
+        public static float time { get { return (float)now; } }
         public static float timeScale = 1f;
         // The length of one frame at timeScale 1; a runner may change it.
-        public static float frameTime = 0.02f;
-        public static float deltaTime { get { return frameTime * timeScale; } }
+        public static double frameTime = 0.02;
+        public static float deltaTime { get { return (float)(frameTime * timeScale); } }
         public static float fixedDeltaTime { get { return deltaTime; } }
     }
 

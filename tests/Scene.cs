@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Each test starts from an empty scene; the scripts' statics are set by the tests that read them.
+public abstract class Scene
+{
+    protected Scene() { Engine.Reset(); }
+
+    protected static GameObject Make(string name, params Type[] scripts)
+    {
+        GameObject g = new GameObject(name);
+        foreach (Type t in scripts) g.AddComponent(t);
+        return g;
+    }
+
+    // Steps until Time.time has moved on by the given seconds.
+    protected static void Seconds(float s) { Engine.Step((int)Math.Round(s / Time.frameTime) + 1); }
+}
