@@ -1,0 +1,99 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class ScoreTests : Scene
+{
+    static string Shown(GameObject g) { return g.GetComponent<Text>() != null ? g.GetComponent<Text>().text : g.GetComponent<TextMesh>().text; }
+
+    [Fact]
+    public void ScoreShowsRoundedScore()
+    {
+        SCORE.score = 12.6f;
+        GameObject g = Make("score", typeof(Text), typeof(SCORE));
+        Engine.Step();
+        Assert.Equal("Score : 13", Shown(g));
+    }
+
+    [Fact]
+    public void GameOverOnceBallsRunOut()
+    {
+        AVATARSCRIPT.gameover = false;
+        swipeball2.ballleft = 0;
+        GameObject over = Make("over", typeof(TextMesh), typeof(GAMEOVER)), balls = Make("balls", typeof(TextMesh), typeof(ball));
+        Engine.Step();
+        Assert.Equal("", Shown(over));
+        Assert.Equal("0", Shown(balls));
+        swipeball2.ballleft = -1;
+        Engine.Step();
+        Assert.Equal("GAME OVER", Shown(over));
+    }
+
+    [Fact]
+    public void HighscoreLoadsBestShowsItAndGoesToMenuAfterTotaltime()
+    {
+        PlayerPrefs.SetInt("highscore", 9);
+        highscoreintro.highscore1 = 4;
+        GameObject g = Make("best", typeof(Text), typeof(highscore));
+        g.GetComponent<highscore>().totaltime = 1;
+        Engine.Step();
+        Assert.Equal(9, highscore.highscore1);
+        Assert.Equal("High Score : 4", Shown(g));
+        Seconds(1);
+        Assert.Equal("menu", Application.loadedLevelName);
+    }
+
+    [Fact]
+    public void TimerEndsRoundSavingOnlyAHigherScore()
+    {
+        highscoreintro.highscore1 = 5;
+        SCORE.score = 8;
+        GameObject ham = Make("ham", typeof(Animation));
+        GameObject g = Make("timer", typeof(Text), typeof(timer));
+        g.GetComponent<timer>().time = 3;
+        g.GetComponent<timer>().ham1 = ham;
+        Seconds(1);
+        Assert.Equal("Timer : 2", Shown(g));
+        Seconds(1);
+        Assert.Equal(new[] { "Allosaurus_Die" }, ham.GetComponent<Animation>().played);
+        Assert.Equal(8f, PlayerPrefs.GetFloat("highscore"));
+        Seconds(2);
+        Assert.Equal("menuburger", Application.loadedLevelName);
+
+        Engine.Reset();
+        SCORE.score = 8;
+        g = Make("timer", typeof(Text), typeof(timer));
+        g.GetComponent<timer>().ham1 = Make("ham", typeof(Animation));
+        Engine.Step();
+        Assert.False(PlayerPrefs.HasKey("highscore"));
+    }
+
+    [Fact]
+    public void TimeraoratoEndsTomatoAfterFourSeconds()
+    {
+        burgeraorato.tomato = true;
+        Make("time", typeof(Text), typeof(timeraorato));
+        Seconds(3.9f);
+        Assert.True(burgeraorato.tomato);
+        Seconds(0.2f);
+        Assert.False(burgeraorato.tomato);
+    }
+
+    [Fact]
+    public void BurgerTriggerEatsEggAndScores()
+    {
+        SCORE.score = 0;
+        burgertrigger.counteggs = 0;
+        GameObject dino = Make("dino", typeof(Animation), typeof(burgertrigger)), egg = Make("egg");
+        dino.GetComponent<burgertrigger>().egg = Make("eggshown");
+        dino.GetComponent<burgertrigger>().egg.SetActive(false);
+        Engine.Step();
+        Engine.Trigger(dino, egg);
+        Engine.Step();
+        Assert.False(egg);
+        Assert.Equal(1f, SCORE.score);
+        Assert.Equal(1, burgertrigger.counteggs);
+        Assert.True(dino.GetComponent<burgertrigger>().egg.activeSelf);
+        Assert.Equal("Allosaurus_Hit01", dino.GetComponent<Animation>().played[0]);
+    }
+}
