@@ -104,8 +104,11 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return components.Find(c => type.IsInstanceOfType(c)); }
         public Component GetComponent(string type) { return components.Find(c => c.GetType().Name == type); }
         public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
+        // Components a script requires are added first, as the engine does.
         public Component AddComponent(Type type)
         {
+            foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
+                if (GetComponent(r.type) == null) AddComponent(r.type);
             Component c = (Component)Activator.CreateInstance(type, true);
             c.owner = this;
             components.Add(c);

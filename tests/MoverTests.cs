@@ -1,0 +1,110 @@
+using UnityEngine;
+using Xunit;
+
+public class MoverTests : Scene
+{
+    [Fact]
+    public void MovexaxisSlidesThenWrapsToARandomLane()
+    {
+        GameObject g = Make("bread", typeof(movexaxis));
+        g.GetComponent<movexaxis>().speed = 10;
+        Engine.Step();
+        Assert.Equal(0.2f, g.transform.position.z, 3);
+        Engine.Step(15);
+        Assert.Equal(new Vector3(0, 270, 270), g.transform.eulerAngles);
+        Assert.Equal(-0.062f, g.transform.position.x, 3);
+        Assert.Contains(g.transform.position.y, new[] { 0.31f, 0.067f, -0.351f });
+    }
+
+    [Fact]
+    public void RollABallRollsWithTheTilt()
+    {
+        Physics.gravity = Vector3.zero;
+        GameObject g = Make("ball", typeof(Collider), typeof(RollABall));
+        g.GetComponent<RollABall>().speed = 500;
+        Input.acceleration = new Vector3(1, 0, 0);
+        Engine.Step(10);
+        Physics.gravity = new Vector3(0, -9.81f, 0);
+        Assert.True(g.GetComponent<Rigidbody>().velocity.z > 0);
+        Assert.True(g.transform.position.z > 0);
+        Assert.NotEqual(0f, g.transform.eulerAngles.x);
+    }
+
+    [Fact]
+    public void RotateAndLookatTurnTheObject()
+    {
+        GameObject g = Make("g", typeof(rotate));
+        Engine.Step();
+        Assert.Equal(90f, g.transform.eulerAngles.y, 3);
+        LOOKAT look = Make("look", typeof(LOOKAT)).GetComponent<LOOKAT>();
+        look.target = Make("t").transform;
+        look.target.position = new Vector3(0, 0, -5);
+        look.target2 = Make("t2").transform;
+        look.target2.position = new Vector3(5, 0, 0);
+        movelookat.randomnumber = 2;
+        Engine.Step();
+        Assert.Equal(180f, look.transform.eulerAngles.y, 3);
+        movelookat.randomnumber = 3;
+        Engine.Step();
+        Assert.Equal(90f, look.transform.eulerAngles.y, 3);
+    }
+
+    [Fact]
+    public void AvatarcloneCopiesTheCharacterOnce()
+    {
+        GameObject man = Make("man", typeof(Rigidbody));
+        avatarclone spawner = Make("spawn", typeof(avatarclone)).GetComponent<avatarclone>();
+        spawner.anthropos = man.GetComponent<Rigidbody>();
+        spawner.transform.position = new Vector3(3, 0, 0);
+        swipeball2.navgeioantras = true;
+        Engine.Step();
+        avatarclone.cloneavatar = true;
+        Engine.Step(2);
+        GameObject clone = GameObject.Find("man(Clone)");
+        Assert.NotNull(clone);
+        Assert.False(avatarclone.cloneavatar);
+        Assert.Single(Engine.Objects, o => o.name == "man(Clone)");
+    }
+
+    [Fact]
+    public void DestructorsRemoveTheirObjectOnTime()
+    {
+        GameObject timed = Make("timed", typeof(TimedObjectDestructor)), child = Make("child"), five = Make("five", typeof(autodestroy));
+        timed.GetComponent<TimedObjectDestructor>().detachChildren = true;
+        child.transform.parent = timed.transform;
+        Seconds(0.9f);
+        Assert.True(timed);
+        Seconds(0.2f);
+        Assert.False(timed);
+        Assert.True(child);
+        Assert.True(five);
+        Seconds(4);
+        Assert.False(five);
+    }
+
+    [Fact]
+    public void ActivebasketballShowsTheBasketballUnlessSoccer()
+    {
+        GameObject court = Make("court", typeof(activebasketball)), ball = Make("Basketball ball N220909");
+        ball.transform.parent = court.transform;
+        ball.SetActive(false);
+        menu.soccerball = false;
+        Engine.Step();
+        Assert.True(ball.activeSelf);
+    }
+
+    [Fact]
+    public void HelpRunsTheMoveTimetable()
+    {
+        GameObject girl = Make("girl", typeof(Animator), typeof(HELP));
+        Seconds(2);
+        Assert.True(HELP.stopgirl);
+        Engine.Step();
+        Assert.True(girl.GetComponent<Animator>().GetBool("startstop"));
+        Seconds(1.72f);
+        Assert.False(HELP.stopgirl);
+        Seconds(4);
+        Assert.True(HELP.slidegirl);
+        Assert.Equal(1862.903f, girl.transform.position.x, 2);
+    }
+}
