@@ -1,0 +1,45 @@
+using UnityEngine;
+using Xunit;
+
+public class CharacterTests : Scene
+{
+    static GameObject Character()
+    {
+        Make("camera", typeof(Camera)).tag = "MainCamera";
+        GameObject man = Make("man", typeof(Animator), typeof(Rigidbody), typeof(AVATARSCRIPT));
+        AVATARSCRIPT a = man.GetComponent<AVATARSCRIPT>();
+        a.cam1 = a.cam2 = GameObject.Find("camera").GetComponent<Camera>();
+        a.target = Make("target").transform;
+        animationstop.animator = a.cam1.gameObject.AddComponent<Animator>();
+        menu.protos = 1;
+        Engine.Step();
+        return man;
+    }
+
+    [Fact]
+    public void BallHitCountsScoreAndBall()
+    {
+        menu.highscore2 = 0;
+        swipeball2.ballleft = 0;
+        GameObject man = Character(), ball = Make("ball");
+        ball.tag = "ball";
+        Engine.Collide(man, ball);
+        Assert.Equal(1, menu.highscore2);
+        Assert.Equal(1, swipeball2.ballleft);
+        Assert.True(AVATARSCRIPT.audio2);
+        Assert.True(avatarclone.cloneavatar);
+    }
+
+    [Fact]
+    public void Cube1EndsTheGameKeepingTheBestScore()
+    {
+        menu.highscore2 = 7;
+        PlayerPrefs.SetInt("highscore", 3);
+        GameObject man = Character();
+        Engine.Collide(man, Make("Cube1"));
+        Engine.Step();
+        Assert.True(AVATARSCRIPT.gameover);
+        Assert.Equal(7, PlayerPrefs.GetInt("highscore"));
+        Assert.False(man);
+    }
+}
