@@ -184,8 +184,6 @@ public class AVATARSCRIPT : MonoBehaviour {
 				PlayerPrefs.SetInt("highscore",highscore.highscore1);	
 			}
 			
-			Destroy(gameObject);
-			
 			if(flyrocket.flyrocketcamera == false){
 				Camera.main.transform.position = new Vector3(144.1298f,10.31206f,55.05024f);
 				Camera.main.transform.eulerAngles = new Vector3(0,0,0);
@@ -198,6 +196,7 @@ public class AVATARSCRIPT : MonoBehaviour {
 			gameover = true;
 			yield return new WaitForSeconds(2);
 
+			Destroy(gameObject);
 			Application.LoadLevel("menu");
 			}
 

@@ -8,7 +8,9 @@ public class pause : MonoBehaviour {
 	{
 		Time.timeScale = 0;
 		AudioListener.volume = 0;
-		yield return new WaitForSeconds (5);
+		float end = Time.realtimeSinceStartup + 5;
+		while (Time.realtimeSinceStartup < end)
+			yield return null;
 		Time.timeScale = 1;
 		AudioListener.volume = 1;
 

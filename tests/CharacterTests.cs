@@ -31,15 +31,22 @@ public class CharacterTests : Scene
     }
 
     [Fact]
-    public void Cube1EndsTheGameKeepingTheBestScore()
+    public void Cube1EndsTheRoundThenTheMenuStartsANewOne()
     {
         menu.highscore2 = 7;
         PlayerPrefs.SetInt("highscore", 3);
         GameObject man = Character();
         Engine.Collide(man, Make("Cube1"));
+        GameObject over = Make("over", typeof(TextMesh), typeof(GAMEOVER));
         Engine.Step();
-        Assert.True(AVATARSCRIPT.gameover);
+        Assert.Equal("GAME OVER", over.GetComponent<TextMesh>().text);
         Assert.Equal(7, PlayerPrefs.GetInt("highscore"));
+        Seconds(2);
         Assert.False(man);
+        Assert.Equal("menu", Application.loadedLevelName);
+        Make("menu", typeof(menu));
+        Engine.Step();
+        Assert.Equal(0, menu.highscore2);
+        Assert.Equal(0, menu.protos);
     }
 }

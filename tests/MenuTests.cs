@@ -96,6 +96,18 @@ public class MenuTests : Scene
     }
 
     [Fact]
+    public void PauseFreezesTimeForFiveRealSeconds()
+    {
+        Make("pause", typeof(pause));
+        Engine.Step(200);
+        Assert.Equal(0f, Time.time);
+        Assert.Equal(0f, AudioListener.volume);
+        Engine.Step(60);
+        Assert.True(Time.time > 0);
+        Assert.Equal(1f, AudioListener.volume);
+    }
+
+    [Fact]
     public void MuteButtonTogglesSound()
     {
         AudioListener.volume = 1;

@@ -16,17 +16,32 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void GameOverOnceBallsRunOut()
+    public void SwipesThrowTheBallUntilGameOver()
     {
         AVATARSCRIPT.gameover = false;
         swipeball2.ballleft = 0;
         GameObject over = Make("over", typeof(TextMesh), typeof(GAMEOVER)), balls = Make("balls", typeof(TextMesh), typeof(ball));
+        GameObject thrown = Make("ball", typeof(Rigidbody), typeof(swipeball2));
+        thrown.rigidbody.useGravity = false;
         Engine.Step();
         Assert.Equal("", Shown(over));
         Assert.Equal("0", Shown(balls));
-        swipeball2.ballleft = -1;
-        Engine.Step();
+        Swipe(thrown, new Vector3(100, 100, 0), new Vector3(300, 200, 0));
+        Assert.Equal(new Vector3(10, 5, 5), thrown.rigidbody.velocity);
+        Assert.Equal(10f, swipeball2.x);
+        Swipe(thrown, new Vector3(100, 100, 0), new Vector3(0, 400, 0));
+        Assert.Equal(new Vector3(-5, 15, 15), thrown.rigidbody.velocity);
+        Assert.Equal("-2", Shown(balls));
         Assert.Equal("GAME OVER", Shown(over));
+    }
+
+    static void Swipe(GameObject g, Vector3 from, Vector3 to)
+    {
+        Input.mousePosition = from;
+        Engine.MouseDown(g);
+        Input.mousePosition = to;
+        Engine.MouseUp(g);
+        Engine.Step();
     }
 
     [Fact]

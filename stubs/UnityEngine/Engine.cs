@@ -2,8 +2,9 @@
 // test) creates objects, then steps frames and delivers clicks, triggers and collisions. Each
 // frame runs, as the engine orders it: Main and Awake once, Start once, FixedUpdate and the
 // rigidbodies, Update, waiting coroutines, LateUpdate, OnPreCull, OnGUI, then the destroys and
-// level unloads that fall due; Time.time then moves on by Time.deltaTime. An exception thrown by
-// a script is logged and the frame goes on, as in the engine.
+// level unloads that fall due; Time.time then moves on by Time.deltaTime, and
+// Time.realtimeSinceStartup by a whole frame. An exception thrown by a script is logged and the
+// frame goes on, as in the engine.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,7 +29,7 @@ namespace UnityEngine
         {
             objects.Clear(); coroutines.Clear(); destroyQueue.Clear();
             unloadPending = false; pointed = null; frame = 0;
-            Time.now = 0; Time.timeScale = 1f;
+            Time.now = Time.real = 0; Time.timeScale = 1f;
             PlayerPrefs.DeleteAll(); Application.Reset(); Debug.log.Clear();
             GUI.pendingPresses.Clear(); GUI.drawn.Clear();
             Input.mouseButtonDown = false; Input.touches.Clear();
@@ -71,6 +72,7 @@ namespace UnityEngine
                 Each("OnGUI");
                 EndFrame();
                 Time.now += Time.frameTime * Time.timeScale;
+                Time.real += Time.frameTime;
             }
         }
 

@@ -11,6 +11,9 @@ namespace UnityEngine
         // Kept as a double so that frames add up to whole seconds.
         internal static double now;
         public static float time { get { return (float)now; } }
+        internal static double real;
+        // Moves on each frame whatever the time scale.
+        public static float realtimeSinceStartup { get { return (float)real; } }
         public static float timeScale = 1f;
         // The length of one frame at timeScale 1; a runner may change it.
         public static double frameTime = 0.02;
