@@ -39,7 +39,7 @@ public class CharacterTests : Scene
         Engine.Collide(man, Make("Cube1"));
         GameObject over = Make("over", typeof(TextMesh), typeof(GAMEOVER));
         Engine.Step();
-        Assert.Equal("GAME OVER", over.GetComponent<TextMesh>().text);
+        Assert.Equal("GAME OVER", Shown(over));
         Assert.Equal(7, PlayerPrefs.GetInt("highscore"));
         Seconds(2);
         Assert.False(man);

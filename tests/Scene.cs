@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -15,6 +16,8 @@ public abstract class Scene
         foreach (Type t in scripts) g.AddComponent(t);
         return g;
     }
+
+    protected static string Shown(GameObject g) { return g.GetComponent<Text>() != null ? g.GetComponent<Text>().text : g.GetComponent<TextMesh>().text; }
 
     // Steps until Time.time has moved on by the given seconds.
     protected static void Seconds(float s) { Engine.Step((int)Math.Round(s / Time.frameTime) + 1); }

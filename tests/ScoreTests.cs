@@ -4,8 +4,6 @@ using Xunit;
 
 public class ScoreTests : Scene
 {
-    static string Shown(GameObject g) { return g.GetComponent<Text>() != null ? g.GetComponent<Text>().text : g.GetComponent<TextMesh>().text; }
-
     [Fact]
     public void ScoreShowsRoundedScore()
     {
