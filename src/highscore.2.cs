@@ -2,7 +2,7 @@
  * Counts Timer up by frame time and, once it passes totaltime, loads the "menu" scene. Start
  * resets deneimaisthnarxh, loads the saved "highscore" value into highscore1 (0 when no key
  * exists) and enables auto-rotation. With highscore.cs this is one behaviour: Start also finds
- * this object's Text and Update also writes "High Score : " and highscoreintro.highscore1 in it.
+ * this object's Text and Update also writes "High Score : " and highscore1 in it.
  */
 using UnityEngine;
 using UnityEngine.UI;
@@ -42,6 +42,6 @@ public partial class highscore : MonoBehaviour {
 		else{
 			Application.LoadLevel("menu");
 		}	
-		text.text = "High Score : " + highscoreintro.highscore1.ToString( "0" );
+		text.text = "High Score : " + highscore1.ToString( "0" );
 	}
 }

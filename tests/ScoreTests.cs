@@ -51,7 +51,7 @@ public class ScoreTests : Scene
         g.GetComponent<highscore>().totaltime = 1;
         Engine.Step();
         Assert.Equal(9, highscore.highscore1);
-        Assert.Equal("High Score : 4", Shown(g));
+        Assert.Equal("High Score : 9", Shown(g));
         Seconds(1);
         Assert.Equal("menu", Application.loadedLevelName);
     }
@@ -79,6 +79,24 @@ public class ScoreTests : Scene
         g.GetComponent<timer>().ham1 = Make("ham", typeof(Animation));
         Engine.Step();
         Assert.False(PlayerPrefs.HasKey("highscore"));
+    }
+
+    [Fact]
+    public void SmashedEggSavesBestAndReturnsToMenuburgerWhileHidden()
+    {
+        highscoreintro.highscore1 = 0;
+        SCORE.score = 7;
+        eggcrackend2 egg = Make("egg", typeof(eggcrackend2)).GetComponent<eggcrackend2>();
+        egg.party = Make("party");
+        egg.sound2 = Make("sound");
+        egg.dinoguard = Make("guard", typeof(Animation));
+        Engine.Step();
+        Engine.Trigger(egg.gameObject, Make("snowball"));
+        Assert.False(egg.gameObject.activeSelf);
+        Assert.Equal(7f, PlayerPrefs.GetFloat("highscore"));
+        Seconds(2);
+        Assert.Equal("menuburger", Application.loadedLevelName);
+        Assert.Equal(0f, SCORE.score);
     }
 
     [Fact]

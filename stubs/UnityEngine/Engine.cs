@@ -63,7 +63,7 @@ namespace UnityEngine
                 Each("Update");
                 foreach (Coroutine c in coroutines.ToList())
                 {
-                    if (!c.owner || !c.owner.gameObject || !c.owner.gameObject.activeInHierarchy) { coroutines.Remove(c); continue; }
+                    if (!c.owner || !c.owner.gameObject || !c.invoked && !c.owner.gameObject.activeInHierarchy) { coroutines.Remove(c); continue; }
                     if (c.frame < frame && Time.time >= c.resumeAt && (c.waitingFor == null || c.waitingFor.done)) Advance(c);
                 }
                 Each("LateUpdate");

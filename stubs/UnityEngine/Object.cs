@@ -168,9 +168,10 @@ namespace UnityEngine
             Engine.Advance(c);
             return c;
         }
+        // Unlike a coroutine, an Invoke still fires while its object is inactive.
         public void Invoke(string methodName, float time)
         {
-            StartCoroutine(Delayed(methodName, time));
+            StartCoroutine(Delayed(methodName, time)).invoked = true;
         }
         IEnumerator Delayed(string methodName, float time)
         {

@@ -163,7 +163,7 @@ namespace UnityEngine
         internal System.Collections.IEnumerator routine;
         internal float resumeAt;
         internal Coroutine waitingFor;
-        internal bool done;
+        internal bool done, invoked;
         internal int frame;
     }
 
