@@ -8,6 +8,8 @@
 //   levels:a,b,c        the build's level list      pref:key=V      a saved int or float
 //   click: down: drag: up:NAME   mouse:x,y   touch:x,y   tilt:x,y,z   press:Label (a GUI button)
 //   send:NAME.Method    trigger:A,B   collide:A,B   frames:N (then prints the scene)
+// The scene is printed with the time scale and volume, and each object's place, and where there is
+// something to show its turn, texts, animation, animator, sounds played and parts switched off.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -105,16 +107,35 @@ static class Program
 
     static void Print(int frames)
     {
-        Console.WriteLine("after {0} frames, {1:0.00} s; level: {2}", frames, Time.time, Application.loadedLevelName ?? "(first)");
+        Console.WriteLine("after {0} frames, {1:0.00} s; level: {2}; timeScale {3}, volume {4}", frames, Time.time,
+            Application.loadedLevelName ?? "(first)", Time.timeScale, AudioListener.volume);
         foreach (GameObject g in named.Values.Where(o => o))
         {
             TextMesh mesh = g.GetComponent<TextMesh>();
             Text text = g.GetComponent<Text>();
             string texts = (mesh == null ? "" : " \"" + mesh.text + "\"") + (text == null ? "" : " \"" + text.text + "\"");
-            Console.WriteLine("  {0} {1} {2}{3}", g.name, g.activeInHierarchy ? "shown" : "hidden", g.transform.position, texts);
+            Vector3 turn = g.transform.eulerAngles;
+            string turned = turn.ToString() == Vector3.zero.ToString() ? "" : " turned " + turn;
+            Console.WriteLine("  {0} {1} {2}{3}{4}{5}", g.name, g.activeInHierarchy ? "shown" : "hidden", g.transform.position, turned, texts, Parts(g));
         }
         foreach (KeyValuePair<string, object> p in PlayerPrefs.All) Console.WriteLine("  pref {0} = {1}", p.Key, p.Value);
         foreach (string line in Debug.log) Console.WriteLine("  log: " + line.Split('\n')[0]);
         Debug.log.Clear();
+    }
+
+    // The animation, animator, sound, renderer and collider of an object, where there is something to show.
+    static string Parts(GameObject g)
+    {
+        string parts = "";
+        Animation a = g.animation;
+        if (a != null && a.played.Count > 0)
+            parts += " animation " + (a.isPlaying ? "playing" : "played") + (a.played.Last() == "" ? "" : " \"" + a.played.Last() + "\"");
+        Animator animator = g.GetComponent<Animator>();
+        if (animator != null) parts += " animator speed " + animator.speed + string.Concat(animator.bools.Where(b => b.Value).Select(b => " " + b.Key));
+        if (g.audio != null && g.audio.plays > 0) parts += " sound played " + g.audio.plays;
+        if (g.audio != null && !g.audio.enabled) parts += " sound off";
+        if (g.renderer != null && !g.renderer.enabled) parts += " renderer off";
+        if (g.collider != null && !g.collider.enabled) parts += " collider off";
+        return parts;
     }
 }
