@@ -50,9 +50,9 @@ public class MoverTests : Scene
     }
 
     [Fact]
-    public void AvatarcloneCopiesTheCharacterOnce()
+    public void AvatarcloneCopiesTheCharacterOnceAndTheCopyStarts()
     {
-        GameObject man = Make("man", typeof(Rigidbody));
+        GameObject man = Make("man", typeof(Rigidbody), typeof(rotate));
         avatarclone spawner = Make("spawn", typeof(avatarclone)).GetComponent<avatarclone>();
         spawner.anthropos = man.GetComponent<Rigidbody>();
         spawner.transform.position = new Vector3(3, 0, 0);
@@ -61,7 +61,7 @@ public class MoverTests : Scene
         avatarclone.cloneavatar = true;
         Engine.Step(2);
         GameObject clone = GameObject.Find("man(Clone)");
-        Assert.NotNull(clone);
+        Assert.Equal(90f, clone.transform.eulerAngles.y, 3);
         Assert.False(avatarclone.cloneavatar);
         Assert.Single(Engine.Objects, o => o.name == "man(Clone)");
     }

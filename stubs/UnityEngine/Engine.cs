@@ -1,9 +1,9 @@
 // Plain stand-in for the Unity engine's player loop, not Unity itself. A runner (the example or a
 // test) creates objects, then steps frames and delivers clicks, triggers and collisions. Each
 // frame runs, as the engine orders it: Main and Awake once, Start once, FixedUpdate and the
-// rigidbodies, Update, waiting coroutines, LateUpdate, OnPreCull, OnGUI, then the destroys and
-// level unloads that fall due; Time.time then moves on by Time.deltaTime, and
-// Time.realtimeSinceStartup by a whole frame. An exception thrown by a script is logged and the
+// rigidbodies, Update, waiting coroutines, Awake and Start for what they made or showed, LateUpdate,
+// OnPreCull, OnGUI, then the destroys and level unloads that fall due; Time.time then moves on by
+// Time.deltaTime, and Time.realtimeSinceStartup by a whole frame. An exception thrown by a script is logged and the
 // frame goes on, as in the engine.
 using System;
 using System.Collections;
@@ -53,10 +53,7 @@ namespace UnityEngine
             for (int n = 0; n < frames; n++)
             {
                 frame++;
-                foreach (MonoBehaviour b in Live())
-                    if (!b.awoken) { b.awoken = true; Call(b, "Main"); Call(b, "Awake"); }
-                foreach (MonoBehaviour b in Live())
-                    if (!b.started && b.enabled && b.gameObject.activeInHierarchy) { b.started = true; Call(b, "Start"); }
+                Wake();
                 Each("FixedUpdate");
                 foreach (GameObject g in objects.Where(o => o && o.activeInHierarchy).ToList())
                     if (g.rigidbody != null) g.rigidbody.Step(Time.fixedDeltaTime);
@@ -66,6 +63,7 @@ namespace UnityEngine
                     if (!c.owner || !c.owner.gameObject || !c.invoked && !c.owner.gameObject.activeInHierarchy) { coroutines.Remove(c); continue; }
                     if (c.frame < frame && Time.time >= c.resumeAt && (c.waitingFor == null || c.waitingFor.done)) Advance(c);
                 }
+                Wake();
                 Each("LateUpdate");
                 Each("OnPreCull");
                 GUI.drawn.Clear();
@@ -74,6 +72,15 @@ namespace UnityEngine
                 Time.now += Time.frameTime * Time.timeScale;
                 Time.real += Time.frameTime;
             }
+        }
+
+        // Awake, then Start, once each; what is made or shown during Update starts before its LateUpdate.
+        static void Wake()
+        {
+            foreach (MonoBehaviour b in Live())
+                if (!b.awoken) { b.awoken = true; Call(b, "Main"); Call(b, "Awake"); }
+            foreach (MonoBehaviour b in Live())
+                if (!b.started && b.enabled && b.gameObject.activeInHierarchy) { b.started = true; Call(b, "Start"); }
         }
 
         static void EndFrame()

@@ -62,8 +62,9 @@ namespace UnityEngine
             foreach (Component c in source.components)
             {
                 if (c is Transform) continue;
+                // The copied values stay, but each copy wakes and starts afresh, as in the engine.
                 for (Type t = c.GetType(); t != typeof(Component); t = t.BaseType)
-                    foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (t != typeof(MonoBehaviour)) foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
                         object v = f.GetValue(c), mapped;
                         f.SetValue(map[c], v != null && map.TryGetValue(v, out mapped) ? mapped : v);
