@@ -43,7 +43,7 @@ public class movesnowmanbig : MonoBehaviour
 		}
 		else if (transform.position.z > z2)
 		{
-			Bunup.transform.eulerAngles = new Vector3(0, 180, 90);
+			Bunup.transform.eulerAngles = new Vector3(0, 0, 270);
 		}
 		if (transform.position.y < y1)
 		{

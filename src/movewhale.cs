@@ -42,7 +42,7 @@ public class movewhale : MonoBehaviour {
 		}
 		else if (transform.position.z > z2)
 			{
-				Bunup.transform.eulerAngles = new Vector3 (0, 180, 90);
+				Bunup.transform.eulerAngles = new Vector3 (0, 0, 270);
 			}
 		if (transform.position.y < y1) 
 		{

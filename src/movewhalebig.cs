@@ -38,7 +38,7 @@ public class movewhalebig : MonoBehaviour
         if (transform.position.z < z1) 
 	            Bunup.transform.eulerAngles = new Vector3( 0, 180, 90);
         else if (transform.position.z > z2) 
-	            Bunup.transform.eulerAngles = new Vector3( 0, 180, 90);
+	            Bunup.transform.eulerAngles = new Vector3( 0, 0, 270);
         
         
         if (transform.position.y < y1) 

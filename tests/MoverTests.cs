@@ -67,6 +67,16 @@ public class MoverTests : Scene
     }
 
     [Fact]
+    public void MovewhaleTurnsBackInAtTheFarEdge()
+    {
+        GameObject whale = Make("whale", typeof(movewhale));
+        whale.GetComponent<movewhale>().Bunup = whale;
+        whale.transform.position = new Vector3(0, 0, 1.6f);
+        Engine.Step(51);
+        Assert.True(whale.transform.position.z < 1.5f);
+    }
+
+    [Fact]
     public void DestructorsRemoveTheirObjectOnTime()
     {
         GameObject timed = Make("timed", typeof(TimedObjectDestructor)), child = Make("child"), five = Make("five", typeof(autodestroy));
