@@ -188,6 +188,9 @@ public class mosquitolikeburger : MonoBehaviour{
 			if (x1 == 360)
 				x1 = 0;
 				
+			else if(x1 == 450)
+				x1 = 90;
+				
 			else if(x1 == -90)
 				x1 = 270;
 				

@@ -136,6 +136,7 @@ Camera.main.transform.position = Vector3.SmoothDamp(Camera.main.transform.positi
 			Bunup.transform.eulerAngles = new Vector3(x1,0,0);
 
 	}else if(other.name == "Cube180"){x1 +=180;	         if(x1 == 360 ) x1=0;
+         else if(x1 == 450 )	x1=90;
          else if(x1 == -90 )	x1=270;
          else if(x1 == -180 )x1=180;
          else if(x1 == -270 )x1=90;

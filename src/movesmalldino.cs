@@ -216,6 +216,7 @@ else if(other.name=="Cube180"){
 x1+=180;
  
 		if(x1==360){x1=0;}
+		else if(x1==450){x1=90;}
 		else if(x1==-90){x1=270;}
 		else if(x1==-180){x1=180;}
 		else if(x1==-270){x1=90;}
@@ -255,6 +256,7 @@ movesmalldino.speed=0;
 x1+=180;
  
 		if(x1==360){x1=0;}
+		else if(x1==450){x1=90;}
 		else if(x1==-90){x1=270;}
 		else if(x1==-180){x1=180;}
 		else if(x1==-270){x1=90;}

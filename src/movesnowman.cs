@@ -217,6 +217,10 @@ public class movesnowman : MonoBehaviour {
 			{
 				x1 = 0;
 			}
+			else if (x1 == 450)
+			{
+				x1 = 90;
+			}
 			else if (x1 == -90)
 			{
 				x1 = 270;

@@ -215,6 +215,10 @@ public class movesnowman2 : MonoBehaviour {
 			{
 				x1 = 0;
 			}
+			else if (x1 == 450)
+			{
+				x1 = 90;
+			}
 			else if (x1 == -90)
 			{
 				x1 = 270;

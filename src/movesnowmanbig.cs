@@ -188,6 +188,10 @@ public class movesnowmanbig : MonoBehaviour
 			{
 				x1 = 0;
 			}
+			else if (x1 == 450)
+			{
+				x1 = 90;
+			}
 			else if (x1 == -90)
 			{
 				x1 = 270;

@@ -141,6 +141,8 @@ public class movesnowmanshoot : MonoBehaviour {
 			x1=x1+180;
 			if(x1==360){
 				x1=0;
+			}else if(x1==450){
+				x1=90;
 			}else if(x1==-90){
 				x1=270;
 			}else if(x1==-180){

@@ -237,6 +237,10 @@ public class movewhalebig : MonoBehaviour
 	       x1 = 0;
 	    }
 	  
+	    else if (x1 == 450)
+	    {
+	       x1 = 90;
+	    }
 	    else if (x1 == -90)
 	    {
 	       x1 = 270;

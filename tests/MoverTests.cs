@@ -77,6 +77,18 @@ public class MoverTests : Scene
     }
 
     [Fact]
+    public void MovesnowmanKeepsItsLaneAfterThreeUTurns()
+    {
+        GameObject snowman = Make("snowman", typeof(movesnowman)), back = Make("Cube180");
+        snowman.GetComponent<movesnowman>().Bunup = snowman;
+        snowman.transform.position = new Vector3(0, 0.3f, 0);
+        for (int i = 0; i < 3; i++) { Engine.Trigger(snowman, back); Engine.Step(); }
+        Engine.Trigger(snowman, Make("Cube"));
+        Engine.Step();
+        Assert.Equal(0.35f, snowman.transform.position.y, 3);
+    }
+
+    [Fact]
     public void DestructorsRemoveTheirObjectOnTime()
     {
         GameObject timed = Make("timed", typeof(TimedObjectDestructor)), child = Make("child"), five = Make("five", typeof(autodestroy));
