@@ -7,9 +7,11 @@
 //   Script.field:V      set a static field
 //   levels:a,b,c        the build's level list      pref:key=V      a saved int or float
 //   click: down: drag: up:NAME   mouse:x,y   touch:x,y   tilt:x,y,z   press:Label (a GUI button)
-//   send:NAME.Method    trigger:A,B   collide:A,B   frames:N (then prints the scene)
-// The scene is printed with the time scale and volume, and each object's place, and where there is
-// something to show its turn, texts, animation, animator, sounds played and parts switched off.
+//   send:NAME.Method    trigger:A,B   exit:A,B   collide:A,B   parent:CHILD,PARENT
+//   frames:N (then prints the scene)
+// The scene is printed with the time scale, volume and a quit, and each object and copy's place, and
+// where there is something to show its turn, scale, texts, animation, animator, sounds played and
+// parts switched off.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -47,6 +49,7 @@ static class Program
         switch (name)
         {
             case "off": named[value].SetActive(false); break;
+            case "parent": named[two[0]].transform.parent = named[two[1]].transform; break;
             case "levels": Application.levels.AddRange(two); break;
             case "pref":
                 string key = value.Split('=')[0], v = value.Split('=')[1];
@@ -65,6 +68,7 @@ static class Program
             case "press": GUI.pendingPresses.Add(value); break;
             case "send": named[two[0].Split('.')[0]].SendMessage(value.Split('.')[1]); break;
             case "trigger": Engine.Trigger(named[two[0]], named[two[1]]); break;
+            case "exit": Engine.TriggerExit(named[two[0]], named[two[1]]); break;
             case "collide": Engine.Collide(named[two[0]], named[two[1]]); break;
             case "frames": Engine.Step(int.Parse(value)); Print(int.Parse(value)); break;
             default: throw new ArgumentException("unknown argument " + name);
@@ -107,23 +111,25 @@ static class Program
 
     static void Print(int frames)
     {
-        Console.WriteLine("after {0} frames, {1:0.00} s; level: {2}; timeScale {3}, volume {4}", frames, Time.time,
-            Application.loadedLevelName ?? "(first)", Time.timeScale, AudioListener.volume);
-        foreach (GameObject g in named.Values.Where(o => o))
+        Console.WriteLine("after {0} frames, {1:0.00} s; level: {2}; timeScale {3}, volume {4}{5}", frames, Time.time,
+            Application.loadedLevelName ?? "(first)", Time.timeScale, AudioListener.volume, Application.quitRequested ? "; quit" : "");
+        foreach (GameObject g in named.Values.Where(o => o).Union(Engine.Objects.Where(o => o.name.EndsWith("(Clone)"))))
         {
             TextMesh mesh = g.GetComponent<TextMesh>();
             Text text = g.GetComponent<Text>();
             string texts = (mesh == null ? "" : " \"" + mesh.text + "\"") + (text == null ? "" : " \"" + text.text + "\"");
             Vector3 turn = g.transform.eulerAngles;
             string turned = turn.ToString() == Vector3.zero.ToString() ? "" : " turned " + turn;
-            Console.WriteLine("  {0} {1} {2}{3}{4}{5}", g.name, g.activeInHierarchy ? "shown" : "hidden", g.transform.position, turned, texts, Parts(g));
+            Vector3 scale = g.transform.localScale;
+            string scaled = scale.ToString() == Vector3.one.ToString() ? "" : " scaled " + scale;
+            Console.WriteLine("  {0} {1} {2}{3}{4}{5}{6}", g.name, g.activeInHierarchy ? "shown" : "hidden", g.transform.position, turned, scaled, texts, Parts(g));
         }
         foreach (KeyValuePair<string, object> p in PlayerPrefs.All) Console.WriteLine("  pref {0} = {1}", p.Key, p.Value);
         foreach (string line in Debug.log) Console.WriteLine("  log: " + line.Split('\n')[0]);
         Debug.log.Clear();
     }
 
-    // The animation, animator, sound, renderer and collider of an object, where there is something to show.
+    // The animation, animator, sound, renderer, collider and light of an object, where there is something to show.
     static string Parts(GameObject g)
     {
         string parts = "";
@@ -136,6 +142,8 @@ static class Program
         if (g.audio != null && !g.audio.enabled) parts += " sound off";
         if (g.renderer != null && !g.renderer.enabled) parts += " renderer off";
         if (g.collider != null && !g.collider.enabled) parts += " collider off";
+        Light light = g.GetComponent<Light>();
+        if (light != null && !light.enabled) parts += " light off";
         return parts;
     }
 }
