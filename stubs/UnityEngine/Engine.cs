@@ -3,8 +3,8 @@
 // frame runs, as the engine orders it: Main and Awake once, Start once, FixedUpdate and the
 // rigidbodies, Update, waiting coroutines, Awake and Start for what they made or showed, LateUpdate,
 // OnPreCull, OnGUI, then the destroys and level unloads that fall due; Time.time then moves on by
-// Time.deltaTime, and Time.realtimeSinceStartup by a whole frame. An exception thrown by a script is logged and the
-// frame goes on, as in the engine.
+// Time.deltaTime, and Time.realtimeSinceStartup by a whole frame. An exception thrown by a script is
+// logged and the frame goes on, as in the engine.
 using System;
 using System.Collections;
 using System.Collections.Generic;
