@@ -12,6 +12,7 @@ public class burgeraorato : MonoBehaviour
 	private float iliko;
 	public GameObject orato;
 	public GameObject aorato;
+	private bool waiting;
 	
 	public void Start()
 	{
@@ -21,6 +22,7 @@ public class burgeraorato : MonoBehaviour
 	public IEnumerator Timeraorato()
 	{
 		yield return new WaitForSeconds(1.2f);
+		if (!waiting) yield break;
 		aorato.SetActive(true);
 		orato.SetActive(false);
 	}
@@ -29,10 +31,15 @@ public class burgeraorato : MonoBehaviour
 	{
 		if (tomato)
 		{
-			StartCoroutine(Timeraorato());
+			if (!waiting)
+			{
+				waiting = true;
+				StartCoroutine(Timeraorato());
+			}
 		}
 		else
 		{
+			waiting = false;
 			aorato.SetActive(false);
 			orato.SetActive(true);
 		}

@@ -100,14 +100,24 @@ public class ScoreTests : Scene
     }
 
     [Fact]
-    public void TimeraoratoEndsTomatoAfterFourSeconds()
+    public void TimeraoratoEndsTomatoAfterFourSecondsAndTheBurgerShowsAgain()
     {
         burgeraorato.tomato = true;
         Make("time", typeof(Text), typeof(timeraorato));
+        burgeraorato burger = Make("burger", typeof(burgeraorato)).GetComponent<burgeraorato>();
+        burger.orato = Make("orato");
+        burger.aorato = Make("aorato");
         Seconds(3.9f);
         Assert.True(burgeraorato.tomato);
+        Assert.False(burger.orato.activeSelf);
         Seconds(0.2f);
         Assert.False(burgeraorato.tomato);
+        for (int n = 0; n < 60; n++)
+        {
+            Engine.Step();
+            Assert.True(burger.orato.activeSelf);
+            Assert.False(burger.aorato.activeSelf);
+        }
     }
 
     [Fact]
