@@ -42,6 +42,7 @@ public class flyrocket : MonoBehaviour {
     // Update is called once per frame
     public void Update () {
 
+        if (animator.enabled) return;
         Transform ankle1 = Camera.main.transform;
 
         if (avatarclonegirl.cloneavatargirl && menu.highscore2 >= a && menu.highscore2 >= b)

@@ -41,6 +41,7 @@ public class test : MonoBehaviour {
     }
     
     public virtual void Update() {
+        if (animator.enabled) return;
         if (avatarclonegirl.cloneavatargirl && (menu.highscore2 > i) && (menu.highscore2 < k)) {
             flycamera = !flycamera;
             animator.enabled = true;

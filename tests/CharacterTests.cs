@@ -49,4 +49,26 @@ public class CharacterTests : Scene
         Assert.Equal(0, menu.highscore2);
         Assert.Equal(0, menu.protos);
     }
+
+    [Fact]
+    public void FlyrocketAndTestFlyOnceWhileTheScoreIsInTheirWindow()
+    {
+        avatarclonegirl.cloneavatargirl = true;
+        menu.highscore2 = 5;
+        Make("camera", typeof(Camera)).tag = "MainCamera";
+        foreach (string text in new[] { "NewText1", "NewTextspeed", "NewText", "GAMEOVER", "NewTextBALL" }) Make(text);
+        Animator rocket = Make("rocket", typeof(Animator), typeof(flyrocket)).GetComponent<Animator>();
+        Animator fly = Make("fly", typeof(Animator), typeof(test)).GetComponent<Animator>();
+        Engine.Step();
+        for (int n = 0; n < 10; n++)
+        {
+            Engine.Step();
+            Assert.True(rocket.GetBool("flyr"));
+            Assert.True(fly.GetBool("fly"));
+        }
+        Seconds(1.2f);
+        Assert.False(rocket.GetBool("flyr"));
+        Assert.False(fly.GetBool("fly"));
+        Assert.Equal(new Vector3(142.9908f, 2.4f, 66.3f), rocket.transform.position);
+    }
 }
