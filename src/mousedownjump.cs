@@ -53,6 +53,7 @@ public partial class mousedownjump : MonoBehaviour
             {
                 StartCoroutine(likestart2());
             }
+            startPos = start;
         }
         else
         {
@@ -71,6 +72,7 @@ public partial class mousedownjump : MonoBehaviour
                 {
                     StartCoroutine(likestart());
                 }
+                startPos = start;
             }
             else
             {

@@ -89,6 +89,24 @@ public class MoverTests : Scene
     }
 
     [Fact]
+    public void MousedownjumpJumpsOneLaneAsidePerSwipeHoweverLongItIsDragged()
+    {
+        GameObject dino = Make("dino", typeof(Animation)), pad = Make("pad", typeof(mousedownjump));
+        pad.GetComponent<mousedownjump>().Bunup = dino;
+        Engine.Step();
+        foreach (float x in new[] { 40f, 160f })
+        {
+            Input.mousePosition = new Vector3(100, 100, 0);
+            Engine.MouseDown(pad);
+            Input.mousePosition = new Vector3(x, 100, 0);
+            for (int n = 0; n < 4; n++) { Engine.MouseDrag(pad); Engine.Step(); }
+            Seconds(1);
+            Assert.Equal(x < 100 ? -0.47f : 0f, dino.transform.position.z, 3);
+        }
+        Assert.Equal("Allosaurus_Run", dino.GetComponent<Animation>().played[^1]);
+    }
+
+    [Fact]
     public void DestructorsRemoveTheirObjectOnTime()
     {
         GameObject timed = Make("timed", typeof(TimedObjectDestructor)), child = Make("child"), five = Make("five", typeof(autodestroy));
