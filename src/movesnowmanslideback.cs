@@ -36,6 +36,7 @@ public class movesnowmanslideback : MonoBehaviour {
 		}
 		else if (other.name == "snowball" && times == 0) 
 		{
+			times--;
 			other.collider.enabled = false;	
 			other.renderer.enabled = false;
 	 		rigidbody.AddForce ( Vector3.left * 60);

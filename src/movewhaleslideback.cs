@@ -50,6 +50,7 @@ public class movewhaleslideback : MonoBehaviour
 	{
 	if (other.name == "snowball" && times == 0) 
 	{
+	    times = times - 1;
      	    other.collider.enabled = false;
 	    other.renderer.enabled = false;
 	  

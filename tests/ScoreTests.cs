@@ -121,6 +121,23 @@ public class ScoreTests : Scene
     }
 
     [Fact]
+    public void SlidebackSnowmanCountsOnceAfterItsHitsAreSpent()
+    {
+        SCORE.score = 0;
+        countsnowman.metritis = 2;
+        movesnowmanslideback snowman = Make("snowman", typeof(Rigidbody), typeof(AudioSource), typeof(movesnowmanslideback)).GetComponent<movesnowmanslideback>();
+        snowman.victorytext = Make("victory");
+        snowman.victorytext.SetActive(false);
+        GameObject ball = Make("snowball", typeof(Renderer));
+        Engine.Step();
+        for (int hit = 0; hit < 5; hit++) { Engine.Trigger(snowman.gameObject, ball); Seconds(1.1f); }
+        Assert.Equal(1, countsnowman.metritis);
+        Assert.Equal(1f, SCORE.score);
+        Assert.False(snowman.victorytext.activeSelf);
+        Assert.True(ball.collider.enabled);
+    }
+
+    [Fact]
     public void BurgerTriggerEatsEggAndScores()
     {
         SCORE.score = 0;
