@@ -93,9 +93,9 @@ void OnTriggerEnter (Collider other) {
 if(other.tag=="woman"){
 
 if(SCORE.score<40)
-count=Random.Range(0,13);
+count=Random.Range(0,14);
 else if(SCORE.score>polaplasio1*40 && SCORE.score<polaplasio1*52){
-count=Random.Range(1,10);
+count=Random.Range(1,11);
 
 if(count==2 || count==5 || count==8)
 if(SCORE.score>80)

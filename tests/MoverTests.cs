@@ -107,6 +107,28 @@ public class MoverTests : Scene
     }
 
     [Fact]
+    public void ShowpsistieraprefabSpawnsEachBossInItsScoreWindows()
+    {
+        showpsistieraprefab spawner = Make("spawner", typeof(showpsistieraprefab)).GetComponent<showpsistieraprefab>();
+        spawner.porta = Make("porta");
+        spawner.bossbench = Make("bossbench");
+        spawner.bossbench2 = Make("bossbench2");
+        spawner.toasterboss = Make("toasterboss");
+        spawner.toasterboss2 = Make("toasterboss2");
+        GameObject woman = Make("woman");
+        woman.tag = "woman";
+        Engine.Step();
+        for (int window = 1; window < 100; window++)
+        {
+            SCORE.score = window * 46;
+            Engine.Trigger(spawner.gameObject, woman);
+            Assert.Contains(spawner.count, new[] { 53, 54, 55, 56 });
+        }
+        Engine.Step();
+        Assert.Contains(Engine.Objects, g => g.name == "toasterboss2(Clone)");
+    }
+
+    [Fact]
     public void DestructorsRemoveTheirObjectOnTime()
     {
         GameObject timed = Make("timed", typeof(TimedObjectDestructor)), child = Make("child"), five = Make("five", typeof(autodestroy));
