@@ -130,7 +130,7 @@ public class burgertrigger : MonoBehaviour
 			other.renderer.enabled=false;
 			
 			yield return new WaitForSeconds(0.9f);
-			animation.Play("Allosaurus_Run");
+			if(!finito)animation.Play("Allosaurus_Run");
 			toast2.SetActive(false);
 			Destroy(other.gameObject);
 			
@@ -315,9 +315,12 @@ public class burgertrigger : MonoBehaviour
 			highscoreintro.pistes1 = Application.loadedLevel+1;
 			if(highscoreintro.highscore1 < SCORE.score){
 				highscoreintro.highscore1 = SCORE.score;
-				movedino.speed=-0.5f;
-				mousedown.speed2=-0.5f;
+				PlayerPrefs.SetFloat("highscore",highscoreintro.highscore1);
 			}
+			if(highscoreintro.pistes1>highscoreintro.pistesrekor)
+				PlayerPrefs.SetFloat("pistes",highscoreintro.pistes1);
+			movedino.speed=-0.5f;
+			mousedown.speed2=-0.5f;
 			if  (Application.loadedLevel==2  || Application.loadedLevel==5  || Application.loadedLevel==8  || Application.loadedLevel==11
 			     || Application.loadedLevel==14 || Application.loadedLevel==17 || Application.loadedLevel==20 || Application.loadedLevel==23
 			     || Application.loadedLevel==26 || Application.loadedLevel==29 || Application.loadedLevel==32 || Application.loadedLevel==35
@@ -455,8 +458,10 @@ public class burgertrigger : MonoBehaviour
 			yield return new WaitForSeconds(3);
 			pause.SetActive(false);
 			
+			if(!finito){
 			movedino.speed=-0.5f;
 			mousedown.speed2=-0.5f;
+			}
 		}
 		else if(other.name=="shoe")
 		{
@@ -668,7 +673,7 @@ public class burgertrigger : MonoBehaviour
 				shield.SetActive(false);
 				winner2=false;
 				yield return new WaitForSeconds(0.6f);
-				animation.Play("Allosaurus_Run");
+				if(!finito)animation.Play("Allosaurus_Run");
 				Bun2.SetActive(false);
 			}
 			else
@@ -678,7 +683,7 @@ public class burgertrigger : MonoBehaviour
 				animation.Play("Allosaurus_Hit01");
 				Bun2.SetActive(true);
 				yield return new WaitForSeconds(0.6f);
-				animation.Play("Allosaurus_Run");
+				if(!finito)animation.Play("Allosaurus_Run");
 				Bun2.SetActive(false);
 			}
 		}
@@ -717,7 +722,7 @@ public class burgertrigger : MonoBehaviour
 				soundboom.SetActive(true);
 				yield return new WaitForSeconds(0.6f);
 				soundboom.SetActive(false);
-				animation.Play("Allosaurus_Run");
+				if(!finito)animation.Play("Allosaurus_Run");
 				
 			}
 				else if(magnet1)
@@ -728,7 +733,7 @@ public class burgertrigger : MonoBehaviour
 				soundboom2.SetActive(true);
 				yield return new WaitForSeconds(0.6f);
 				soundboom2.SetActive(false);
-				animation.Play("Allosaurus_Run");
+				if(!finito)animation.Play("Allosaurus_Run");
 				
 			}
 		}
