@@ -17,7 +17,7 @@ public IEnumerator Start () {
 
 while(true){
     
-    yield return new WaitForSeconds (Random.Range(1,2));
+    yield return new WaitForSeconds (Random.Range(1,3));
     collider.enabled = false;
     myObject.SetActive(false);
     yield return new WaitForSeconds(Random.Range(3,6));

@@ -24,7 +24,7 @@ public partial class movebarrel : MonoBehaviour
             Vector3 pos = transform.position;
             pos.y = 1.012f;
             transform.position = pos;
-            x = UnityEngine.Random.Range(1, 12);
+            x = UnityEngine.Random.Range(1, 13);
             if (x == 1 || x == 4 || x == 7)
             {
                 pos = transform.position;

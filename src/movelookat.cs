@@ -12,7 +12,7 @@ public class movelookat : MonoBehaviour {
     public float ballrate;
     public float speed;
     private bool flag0;
-    public Transform originalRotationValue;
+    public Quaternion originalRotationValue;
     public movelookat() {
         ballrate = 1.5f;
         speed = 5f;
@@ -20,7 +20,7 @@ public class movelookat : MonoBehaviour {
     static public int randomnumber = 1;
     IEnumerator  Start() {
         yield return new WaitForSeconds(2);
-        originalRotationValue = gameObject.transform;
+        originalRotationValue = transform.rotation;
         randomnumber = 1;
         if(gameObject.name == "Basketball ball N220909")
             transform.LookAt(target3);
@@ -33,7 +33,7 @@ public class movelookat : MonoBehaviour {
             randomnumber = Random.Range(1,8);
             rigidbody.velocity = Vector3.zero;
             rigidbody.angularVelocity = new Vector3(0,0,0);
-            transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue.rotation,111);
+            transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue,111);
             transform.position = target2.transform.position;
             if(randomnumber == 1 || randomnumber == 3 || randomnumber == 5 || randomnumber == 7) {
                 GameObject.Find("Rocket launcher N240713").transform.LookAt(target3);
@@ -61,7 +61,7 @@ public class movelookat : MonoBehaviour {
         var d = b.z = a;
         var g = transform.position = b;
         rigidbody.velocity = Vector3.zero;
-        transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue.rotation,111);
+        transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue,111);
     }
     public virtual void shoot() {
         flag0 = true;

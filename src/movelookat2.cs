@@ -11,7 +11,7 @@ public class movelookat2 : MonoBehaviour {
     public float ballrate;
     public float speed;
     private bool flag0;
-    public Transform originalRotationValue;
+    public Quaternion originalRotationValue;
     public movelookat2() {
         ballrate = 1.5f;
         speed = 5f;
@@ -19,7 +19,7 @@ public class movelookat2 : MonoBehaviour {
     static public int randomnumber = 1;
     IEnumerator  Start() {
         yield return new WaitForSeconds(2);
-        originalRotationValue = gameObject.transform;
+        originalRotationValue = transform.rotation;
         randomnumber = 1;
         transform.LookAt(target3);
     }
@@ -30,7 +30,7 @@ public class movelookat2 : MonoBehaviour {
         var d = b.z = a;
         var g = transform.position = b;
         rigidbody.velocity = Vector3.zero;
-        transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue.rotation,111);
+        transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue,111);
     }
     public virtual void shoot() {
         flag0 = true;

@@ -212,6 +212,7 @@ public class movesnowmanbig : MonoBehaviour
 		}
 		else if (other.name == "snowball" && times1 == 3)
 		{
+			times1 = times1 + 1;
 			diodos.SetActive(true);
 			victorytext.SetActive(true);
 			rigidbody.AddForce(Vector3.right * 30);

@@ -266,6 +266,7 @@ public class movewhalebig : MonoBehaviour
 	
         else if (other.name == "snowball" && times1 == 2)
         {
+	    times1 = times1 + 1;
 	    diodos.SetActive(true);
 	    victorytext.SetActive(true);
 	    rigidbody.AddForce(Vector3.right * 30);

@@ -24,6 +24,7 @@ public class opencratesnowman : MonoBehaviour {
 	{
 		if (other.name=="snowman")
 		{
+			collider.enabled = false;
 			crateopen2.SetActive(false);
 			crateopen.SetActive(true);
 			snowball.SetActive(true);

@@ -16,7 +16,7 @@ collider.enabled = true;
 public IEnumerator Start () {
 
 while(true){
-    yield return new WaitForSeconds (Random.Range(1,2));
+    yield return new WaitForSeconds (Random.Range(1,3));
     collider.enabled = false;
     yield return new WaitForSeconds (Random.Range(3,6));
     collider.enabled = true;

@@ -50,7 +50,7 @@ public class snoweggsrandom2 : MonoBehaviour {
 	{
 		// rand picks which fixed height layout below is applied. The draw happens on every scene
 		// load, so reloading the scene can give a different arrangement.
-		rand = UnityEngine.Random.Range(1, 5);
+		rand = UnityEngine.Random.Range(1, 6);
 		// Layout 1 puts pair 1 at -0.41776, pair 2 at -0.16, pair 3 at 0.078, pair 4 at 0.586 and
 		// pair 5 at 0.319. The heights are not listed in sorted order: 0.319 lies between 0.078
 		// and 0.586, so the pair given 0.586 is the highest, not the one written last.
