@@ -26,8 +26,6 @@ public class bananamove : MonoBehaviour {
 	// Move to the target end position.
 	public void Update() 
 	{
-    	bool flag12 = true;
-    	
 		// Distance moved = time * speed.
 		float distCovered = (Time.time - startTime) * speed;
 		// Fraction of journey completed = current distance divided by total distance.
@@ -36,7 +34,7 @@ public class bananamove : MonoBehaviour {
 		{
 			timestay();
 		}
-		if(GameObject.FindWithTag("woman").transform.position.x+x2>=transform.position.x && flag0==flag12)
+		if(GameObject.FindWithTag("woman").transform.position.x+x2>=transform.position.x && flag0)
 		{	
 			startTime = Time.time;
 			// Calculate the journey length.

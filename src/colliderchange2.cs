@@ -12,13 +12,12 @@ public class colliderchange2 : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		bool value = true;
-		if ( RuntimeServices.EqualityOperator( oncollisionwoman.slidegirl, (object)value ) )
+		if ( oncollisionwoman.slidegirl )
 		{
 			StartCoroutine( wait0() );
 			StartCoroutine( wait3() );
 		}
-		else if ( RuntimeServices.EqualityOperator( oncollisionwoman.slidedown, (object)value ) )
+		else if ( oncollisionwoman.slidedown )
 		{
 			StartCoroutine( wait2() );
 			StartCoroutine( wait1() );

@@ -14,7 +14,7 @@ public class diamonds : MonoBehaviour
 	
 	public virtual void OnTriggerEnter( Collider col )
 	{
-		if ( RuntimeServices.EqualityOperator( col.name, (object)"Alexis_Geo_Low" ) )
+		if ( col.name == "Alexis_Geo_Low" )
 		{
 			UnityEngine.Object.Destroy( this.gameObject );
 		}

@@ -10,7 +10,7 @@ public class endofgorillaw : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if ( RuntimeServices.ToBool( transform.position.x >= 200 ) )
+		if ( transform.position.x >= 200 )
 		{
 		}
 		else

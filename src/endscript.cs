@@ -6,7 +6,7 @@ public class endscript : MonoBehaviour
 {
 	public virtual void OnTriggerEnter( Collider other )
 	{
-		if ( RuntimeServices.EqualityOperator( other.tag, (object)"woman" ) )
+		if ( other.tag == "woman" )
 		{
 			Application.LoadLevel( "menu" );
 		}

@@ -21,10 +21,10 @@ public class gapbanana : MonoBehaviour
 	{
 		float value;
 		Vector3 value2;
-		if ( RuntimeServices.ToBool( bananamove2.xcv >= transform.position.x + x2 ) )
+		if ( bananamove2.xcv >= transform.position.x + x2 )
 		{
 		}
-		else if ( RuntimeServices.ToBool( bananamove2.xcv <= transform.position.x - 2 ) )
+		else if ( bananamove2.xcv <= transform.position.x - 2 )
 		{
 		}
 		else

@@ -8,7 +8,7 @@ public class hidehorse : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if ( RuntimeServices.ToBool( GameObject.FindWithTag( "woman" ).transform.position.x + 4 >= transform.position.x ) )
+		if ( GameObject.FindWithTag( "woman" ).transform.position.x + 4 >= transform.position.x )
 		{
 		}
 		else if ( !fl )

@@ -9,7 +9,7 @@ public class hidepatinia : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if ( RuntimeServices.ToBool( GameObject.FindWithTag( "woman" ).transform.position.x + 4 >= transform.position.x ) )
+		if ( GameObject.FindWithTag( "woman" ).transform.position.x + 4 >= transform.position.x )
 		{
 		}
 		else if ( !fl )

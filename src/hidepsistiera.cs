@@ -16,7 +16,7 @@ public class hidepsistiera : MonoBehaviour
 	
 	public virtual void OnTriggerEnter( Collider other )
 	{
-		if ( RuntimeServices.EqualityOperator( other.tag, (object)"woman" ) )
+		if ( other.tag == "woman" )
 		{
 			UnityEngine.Object.Destroy( bridge );
 		}

@@ -6,7 +6,7 @@ public class highscoretampeka : MonoBehaviour
 {
 	public virtual void Start()
 	{
-		if ( RuntimeServices.ToBool( highscoreintro.highscore1 <= 1 ) )
+		if ( highscoreintro.highscore1 <= 1 )
 		{
 		}
 		else

@@ -10,7 +10,7 @@ public class kmscore : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if ( RuntimeServices.ToBool( GameObject.FindWithTag( "woman" ).transform.position.z >= 70 ) )
+		if ( GameObject.FindWithTag( "woman" ).transform.position.z >= 70 )
 		{
 			((TextMesh)GetComponent( typeof( TextMesh ) )).text = "distance : " + oncollisionwoman.km3.ToString( "F1" ) + " m";
 		}

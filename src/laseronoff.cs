@@ -14,7 +14,7 @@ public class laseronoff : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if ( RuntimeServices.ToBool( Time.time <= nextActionTime ) )
+		if ( Time.time <= nextActionTime )
 		{
 		}
 		else

@@ -9,7 +9,7 @@ public class lights : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		if ( RuntimeServices.ToBool( GameObject.FindWithTag( "woman" ).transform.position.x >= 1050 ) )
+		if ( GameObject.FindWithTag( "woman" ).transform.position.x >= 1050 )
 		{
 		}
 		else if ( !fl )

@@ -37,7 +37,7 @@ public class timer : MonoBehaviour {
 		if (!(time <= 0f))
 		{
 			time -= Time.deltaTime;
-			text.text = RuntimeServices.op_Addition("Timer : ", time.ToString("0"));
+			text.text = "Timer : " + time.ToString("0");
 		}
 		// flag1 makes this end sequence run only once; without it the coroutine would restart
 		// every frame.

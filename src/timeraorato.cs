@@ -27,7 +27,7 @@ public class timeraorato : MonoBehaviour
 	public virtual void Update()
 	{
 		time -= Time.deltaTime;
-		text.text = Boo.Lang.Runtime.RuntimeServices.op_Addition("Time : ", time.ToString("0"));
+		text.text = "Time : " + time.ToString("0");
 		if (time <= (float) 0) burgeraorato.tomato = false;
 	}
 

@@ -27,7 +27,7 @@ public class timerpikla : MonoBehaviour
 	public virtual void Update()
 	{
 		time -= Time.deltaTime;
-		text.text = Boo.Lang.Runtime.RuntimeServices.op_Addition("Time : ", time.ToString("0"));
+		text.text = "Time : " + time.ToString("0");
 	}
 
 	public virtual void Main()

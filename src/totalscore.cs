@@ -14,8 +14,8 @@ public class totalscore : MonoBehaviour {
     }
     
     public virtual void Update() {
-        TextMesh textm214 = (TextMesh)GetComponent(typeof(TextMesh));
-        textm214.text = (string)RuntimeServices.op_Addition("FIRST : ", highscore.highscore1.ToString());
+        TextMesh textout = (TextMesh)GetComponent(typeof(TextMesh));
+        textout.text = "FIRST : " + highscore.highscore1.ToString();
     }
     
     public virtual void Main() {

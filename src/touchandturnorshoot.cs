@@ -14,8 +14,7 @@ public class touchandturnorshoot : MonoBehaviour {
     }
     
     public virtual void Update() {
-        bool jump = true;
-        if (AVATARSCRIPT.audio2 == jump) {
+        if (AVATARSCRIPT.audio2) {
             GetComponent<AudioSource>().Play();
             AVATARSCRIPT.audio2 = false;
         }
