@@ -6,7 +6,6 @@
  * fields that every roll reuses.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -3,7 +3,6 @@
  * expected to start inactive, since SetActive(true) only shows them.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

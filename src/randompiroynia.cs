@@ -2,7 +2,6 @@
  * Moves this object at start to a random x from 1033 to 1054, at y 13.6524, keeping its z.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

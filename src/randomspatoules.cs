@@ -3,7 +3,6 @@
  * roll.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -2,7 +2,6 @@
  * Activates two of the three spatulas at scene start from a single roll.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

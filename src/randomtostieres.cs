@@ -2,7 +2,6 @@
  * Activates one group of four toasters at scene start, picked by a single roll.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -2,7 +2,6 @@
  * Reveals one of six inactive ingredient objects at scene start, picked by a single roll.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -2,7 +2,6 @@
  * Loads the menu scene when this object's collider is clicked.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

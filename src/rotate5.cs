@@ -2,7 +2,6 @@
  * Replaces this object's rotation at start with 270 degrees about x.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -3,7 +3,6 @@
  * tag check.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

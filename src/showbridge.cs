@@ -3,7 +3,6 @@
  * are ignored.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

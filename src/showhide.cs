@@ -3,7 +3,6 @@
  * and A22. Other colliders do nothing.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -7,7 +7,6 @@
  * and nothing reads the chosen layout afterwards.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

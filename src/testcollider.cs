@@ -2,7 +2,6 @@
  * Destroys any object whose collider leaves this trigger, with no tag filter.
  */
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]

@@ -2,7 +2,6 @@
  * Every frame, writes "FIRST : " followed by highscore.highscore1 into this object's TextMesh, so
  * the label tracks the stored top score.
  */
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [System.Serializable]
