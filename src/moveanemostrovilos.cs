@@ -59,28 +59,28 @@ public partial class moveanemostrovilos : MonoBehaviour
         {
             if (speedx > 0)
             {
-                if ((int)x2 == 1 || (int)x2 == 3 || (int)x2 == 5)
+                if (x2 == 1 || x2 == 3 || x2 == 5)
                 {
                     speedx = -0.2f;
                     speedy = 0;
                 }
                 else
                 {
-                    if ((int)x2 == 2 || (int)x2 == 4 || (int)x2 == 6)
+                    if (x2 == 2 || x2 == 4 || x2 == 6)
                     {
                         speedx = 0.2f;
                         speedy = 0;
                     }
                     else
                     {
-                        if ((int)x2 == 7 || (int)x2 == 8 || (int)x2 == 9)
+                        if (x2 == 7 || x2 == 8 || x2 == 9)
                         {
                             speedy = -0.2f;
                             speedx = 0;
                         }
                         else
                         {
-                            if ((int)x2 == 10 || (int)x2 == 11 || (int)x2 == 12)
+                            if (x2 == 10 || x2 == 11 || x2 == 12)
                             {
                                 speedy = 0.2f;
                                 speedx = 0;
@@ -93,28 +93,28 @@ public partial class moveanemostrovilos : MonoBehaviour
             {
                 if (speedx < 0)
                 {
-                    if ((int)x2 == 1 || (int)x2 == 3 || (int)x2 == 5)
+                    if (x2 == 1 || x2 == 3 || x2 == 5)
                     {
                         speedx = -0.2f;
                         speedy = 0;
                     }
                     else
                     {
-                        if ((int)x2 == 2 || (int)x2 == 4 || (int)x2 == 6)
+                        if (x2 == 2 || x2 == 4 || x2 == 6)
                         {
                             speedx = 0.2f;
                             speedy = 0;
                         }
                         else
                         {
-                            if ((int)x2 == 7 || (int)x2 == 8 || (int)x2 == 9)
+                            if (x2 == 7 || x2 == 8 || x2 == 9)
                             {
                                 speedy = -0.2f;
                                 speedx = 0;
                             }
                             else
                             {
-                                if ((int)x2 == 10 || (int)x2 == 11 || (int)x2 == 12)
+                                if (x2 == 10 || x2 == 11 || x2 == 12)
                                 {
                                     speedy = 0.2f;
                                     speedx = 0;
@@ -127,28 +127,28 @@ public partial class moveanemostrovilos : MonoBehaviour
                 {
                     if (speedy > 0)
                     {
-                        if ((int)x2 == 1 || (int)x2 == 3 || (int)x2 == 5)
+                        if (x2 == 1 || x2 == 3 || x2 == 5)
                         {
                             speedy = -0.2f;
                             speedx = 0;
                         }
                         else
                         {
-                            if ((int)x2 == 2 || (int)x2 == 4 || (int)x2 == 6)
+                            if (x2 == 2 || x2 == 4 || x2 == 6)
                             {
                                 speedy = 0.2f;
                                 speedx = 0;
                             }
                             else
                             {
-                                if ((int)x2 == 7 || (int)x2 == 8 || (int)x2 == 9)
+                                if (x2 == 7 || x2 == 8 || x2 == 9)
                                 {
                                     speedx = -0.2f;
                                     speedy = 0;
                                 }
                                 else
                                 {
-                                    if ((int)x2 == 10 || (int)x2 == 11 || (int)x2 == 12)
+                                    if (x2 == 10 || x2 == 11 || x2 == 12)
                                     {
                                         speedx = 0.2f;
                                         speedy = 0;
@@ -161,28 +161,28 @@ public partial class moveanemostrovilos : MonoBehaviour
                     {
                         if (speedy < 0)
                         {
-                            if ((int)x2 == 1 || (int)x2 == 3 || (int)x2 == 5)
+                            if (x2 == 1 || x2 == 3 || x2 == 5)
                             {
                                 speedy = -0.2f;
                                 speedx = 0;
                             }
                             else
                             {
-                                if ((int)x2 == 2 || (int)x2 == 4 || (int)x2 == 6)
+                                if (x2 == 2 || x2 == 4 || x2 == 6)
                                 {
                                     speedy = 0.2f;
                                     speedx = 0;
                                 }
                                 else
                                 {
-                                    if ((int)x2 == 7 || (int)x2 == 8 || (int)x2 == 9)
+                                    if (x2 == 7 || x2 == 8 || x2 == 9)
                                     {
                                         speedx = -0.2f;
                                         speedy = 0;
                                     }
                                     else
                                     {
-                                        if ((int)x2 == 10 || (int)x2 == 11 || (int)x2 == 12)
+                                        if (x2 == 10 || x2 == 11 || x2 == 12)
                                         {
                                             speedx = 0.2f;
                                             speedy = 0;

@@ -21,11 +21,11 @@ public class showknivesorbuns : MonoBehaviour
 	public virtual void Start()
 	{
 		posx = UnityEngine.Random.Range(1, 9);
-		if ((double)posx == 1.0 || (double)posx == 3.0 || (double)posx == 5.0 || (double)posx == 7.0)
+		if (posx == 1 || posx == 3 || posx == 5 || posx == 7)
 		{
 			bun.SetActive(true);
 		}
-		else if ((double)posx == 2.0 || (double)posx == 4.0 || (double)posx == 6.0 || (double)posx == 8.0)
+		else if (posx == 2 || posx == 4 || posx == 6 || posx == 8)
 		{
 			knife.SetActive(true);
 		}

@@ -19,16 +19,16 @@ public class spidergorilaforward : MonoBehaviour
 		for (; ; )
 		{
 			yield return new WaitForSeconds(delay1);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, (float) 7));
+			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, 7));
 			pointB.x = UnityEngine.Random.Range(pointB.x - 10, pointB.x + 10);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointA, (float) 0));
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointA, 0));
 		}
 	}
 
 	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
 		float i = 0.0f;
-		float rate = (float) 3.0f / time;
+		float rate = 3.0f / time;
 
 		while (i < 1.0f)
 		{

@@ -21,19 +21,19 @@ public class spidergorilla : MonoBehaviour
 		for (; ; )
 		{
 			yield return new WaitForSeconds(delay1);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, (float) 1));
-			transform.Rotate((float) 270, (float) 0, (float) 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, 1));
+			transform.Rotate(270, 0, 0);
 			pointC.x = UnityEngine.Random.Range(pointC.x - 10, pointC.x + 10);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, (float) 6));
-			transform.Rotate((float) 90, (float) 0, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointA, (float) 0));
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, 6));
+			transform.Rotate(90, 0, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointA, 0));
 		}
 	}
 
 	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
 		float i = 0.0f;
-		float rate = (float) 3.0f / time;
+		float rate = 3.0f / time;
 
 		while (i < 1.0f)
 		{

@@ -23,21 +23,21 @@ public class spidergorillatetragono : MonoBehaviour
 		for (; ; )
 		{
 			yield return new WaitForSeconds(delay1);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, (float) 4));
-			transform.localEulerAngles = new Vector3((float) 0, (float) 360, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, (float) 4));
-			transform.localEulerAngles = new Vector3((float) 0, (float) -90, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointC, pointD, (float) 4));
-			transform.localEulerAngles = new Vector3((float) 0, (float) -180, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointD, pointA, (float) 4));
-			transform.localEulerAngles = new Vector3((float) 0, (float) 90, (float) 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, 4));
+			transform.localEulerAngles = new Vector3(0, 360, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, 4));
+			transform.localEulerAngles = new Vector3(0, -90, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointC, pointD, 4));
+			transform.localEulerAngles = new Vector3(0, -180, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointD, pointA, 4));
+			transform.localEulerAngles = new Vector3(0, 90, 0);
 		}
 	}
 
 	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
 		float i = 0.0f;
-		float rate = (float) 3.0f / time;
+		float rate = 3.0f / time;
 
 		while (i < 1.0f)
 		{

@@ -23,21 +23,21 @@ public class spidergorillatetragono2 : MonoBehaviour
 		for (; ; )
 		{
 			yield return new WaitForSeconds(delay1);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, (float) 1));
-			transform.localEulerAngles = new Vector3((float) 0, (float) 90, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, (float) 2));
-			transform.localEulerAngles = new Vector3((float) 90, (float) 180, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointC, pointD, (float) 1));
-			transform.localEulerAngles = new Vector3((float) 0, (float) 270, (float) 0);
-			yield return StartCoroutine_Auto(MoveObject(transform, pointD, pointA, (float) 4));
-			transform.localEulerAngles = new Vector3((float) 270, (float) 90, (float) 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointA, pointB, 1));
+			transform.localEulerAngles = new Vector3(0, 90, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointB, pointC, 2));
+			transform.localEulerAngles = new Vector3(90, 180, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointC, pointD, 1));
+			transform.localEulerAngles = new Vector3(0, 270, 0);
+			yield return StartCoroutine_Auto(MoveObject(transform, pointD, pointA, 4));
+			transform.localEulerAngles = new Vector3(270, 90, 0);
 		}
 	}
 
 	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
 		float i = 0.0f;
-		float rate = (float) 3.0f / time;
+		float rate = 3.0f / time;
 
 		while (i < 1.0f)
 		{

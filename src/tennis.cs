@@ -42,7 +42,7 @@ public class tennis : MonoBehaviour
 	public virtual System.Collections.IEnumerator MoveObject(Transform thisTransform, Vector3 startPos, Vector3 endPos, float time)
 	{
 		float i = 0.0f;
-		float rate = (float) 3.0f / time;
+		float rate = 3.0f / time;
 
 		while (i < 1.0f)
 		{

@@ -20,14 +20,14 @@ public class timeraorato : MonoBehaviour
 	public virtual void Start()
 	{
 		text = (Text) GetComponent(typeof(Text));
-		time = (float) 4f;
+		time = 4f;
 	}
 
 	public virtual void Update()
 	{
 		time -= Time.deltaTime;
 		text.text = "Time : " + time.ToString("0");
-		if (time <= (float) 0) burgeraorato.tomato = false;
+		if (time <= 0) burgeraorato.tomato = false;
 	}
 
 	public virtual void Main()

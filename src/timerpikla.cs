@@ -20,7 +20,7 @@ public class timerpikla : MonoBehaviour
 	public virtual void Start()
 	{
 		text = (Text) GetComponent(typeof(Text));
-		time = (float) 3f;
+		time = 3f;
 	}
 
 	public virtual void Update()
