@@ -351,9 +351,7 @@ public class burgertrigger : MonoBehaviour
 			float lerpTime = 0;
 			while (lerpTime<1){
 				yield return new WaitForSeconds(0.3f);
-				float z;
-				Vector3 vectorName;
-				transform.position = vectorName = new Vector3(z = transform.position.x+0.05f,transform.position.y,transform.position.z);
+				transform.position = new Vector3(transform.position.x+0.05f,transform.position.y,transform.position.z);
 				if(transform.position.x<=-0.3f)
 					lerpTime=1;
 				
@@ -415,9 +413,7 @@ public class burgertrigger : MonoBehaviour
 			movedino.speed=0;
 			mousedown.speed=0;
 			Handheld.Vibrate();
-			float summ;
-			Vector3 frames;
-			transform.position = frames = new Vector3(summ=-1.594f,transform.position.y,transform.position.z);
+			transform.position = new Vector3(-1.594f,transform.position.y,transform.position.z);
 			transform.position = transform.position-transform.forward*0.14f;
 			animation.Play("Allosaurus_Die");
 			Destroy(other.gameObject);
@@ -517,9 +513,7 @@ public class burgertrigger : MonoBehaviour
 					else if(other.name=="diodos3")transform.position=new Vector3(-1.498f, 0.52362f, 0.50208f);
 						else if(other.name=="diodos4")transform.position=new Vector3(-1.498f, -0.16617f, -1.2224f);
 				flagdiodos=false;
-				float summ;
-				Vector3 steady;
-				kamera.transform.position = steady = new Vector3(kamera.transform.position.x,kamera.transform.position.y,summ=transform.position.z);
+				kamera.transform.position = new Vector3(kamera.transform.position.x,kamera.transform.position.y,transform.position.z);
 				yield return new WaitForSeconds(2);
 				flagdiodos=true;
 			}
@@ -541,9 +535,7 @@ public class burgertrigger : MonoBehaviour
 			{
 				if(other.name=="diodos7")transform.position=new Vector3(diodos8.transform.position.x,diodos8.transform.position.y,diodos8.transform.position.z);
 				else if(other.name=="diodos8")transform.position=new Vector3(-1.498f, diodos7.transform.position.y,diodos7.transform.position.z);
-				float summ;
-				Vector3 steadys;
-				kamera.transform.position = steadys = new Vector3(kamera.transform.position.x,kamera.transform.position.y,summ=transform.position.z);
+				kamera.transform.position = new Vector3(kamera.transform.position.x,kamera.transform.position.y,transform.position.z);
 				flagdiodos=false;
 				yield return new WaitForSeconds(2);
 				flagdiodos=true;
@@ -760,15 +752,9 @@ public class burgertrigger : MonoBehaviour
 				yield return new WaitForSeconds(0.5f);
 				knife.SetActive(false);
 				knife.rigidbody.useGravity=false;
-				float summ;
-				Vector3 upsord;
-				knife.transform.position = upsord = new Vector3(summ=ham1.transform.position.x-1.1729f,knife.transform.position.y,knife.transform.position.z);
-				float summ2;
-				Vector3 upsord2;
-				knife.transform.position = upsord2 = new Vector3(knife.transform.position.x,summ2=ham1.transform.position.y,knife.transform.position.z);
-				float summ3;
-				Vector3 upsord3;
-				knife.transform.position = upsord3 = new Vector3(knife.transform.position.x,knife.transform.position.y,summ3=ham1.transform.position.z+0.01347f);
+				knife.transform.position = new Vector3(ham1.transform.position.x-1.1729f,knife.transform.position.y,knife.transform.position.z);
+				knife.transform.position = new Vector3(knife.transform.position.x,ham1.transform.position.y,knife.transform.position.z);
+				knife.transform.position = new Vector3(knife.transform.position.x,knife.transform.position.y,ham1.transform.position.z+0.01347f);
 				
 				
 				
@@ -798,15 +784,9 @@ public class burgertrigger : MonoBehaviour
 				yield return new WaitForSeconds(0.5f);
 				chopstcicks2.SetActive(false);
 				chopstcicks2.rigidbody.useGravity=false;
-				float summ;
-				Vector3 upsord;
-				chopstcicks2.transform.position = upsord = new Vector3(summ=ham1.transform.position.x-1.1729f,chopstcicks2.transform.position.y,chopstcicks2.transform.position.z);
-				float summ2;
-				Vector3 upsord2;
-				chopstcicks2.transform.position = upsord2 = new Vector3(chopstcicks2.transform.position.x,summ2=ham1.transform.position.y,chopstcicks2.transform.position.z);
-				float summ3;
-				Vector3 upsord3;
-				chopstcicks2.transform.position = upsord3 = new Vector3(chopstcicks2.transform.position.x,chopstcicks2.transform.position.y,summ3=ham1.transform.position.z+0.01347f);
+				chopstcicks2.transform.position = new Vector3(ham1.transform.position.x-1.1729f,chopstcicks2.transform.position.y,chopstcicks2.transform.position.z);
+				chopstcicks2.transform.position = new Vector3(chopstcicks2.transform.position.x,ham1.transform.position.y,chopstcicks2.transform.position.z);
+				chopstcicks2.transform.position = new Vector3(chopstcicks2.transform.position.x,chopstcicks2.transform.position.y,ham1.transform.position.z+0.01347f);
 			}
 		}
 		else if(other.name=="KITC_KNIFE")
@@ -832,15 +812,9 @@ public class burgertrigger : MonoBehaviour
 				yield return new WaitForSeconds(0.5f);
 				KITC_KNIFE.SetActive(false);
 				KITC_KNIFE.rigidbody.useGravity=false;
-				float summ;
-				Vector3 upsord;
-				KITC_KNIFE.transform.position = upsord = new Vector3(summ=ham1.transform.position.x-1.1729f,KITC_KNIFE.transform.position.y,KITC_KNIFE.transform.position.z);
-				float summ2;
-				Vector3 upsord2;
-				KITC_KNIFE.transform.position = upsord2 = new Vector3(KITC_KNIFE.transform.position.x,summ2=ham1.transform.position.y,KITC_KNIFE.transform.position.z);
-				float summ3;
-				Vector3 upsord3;
-				KITC_KNIFE.transform.position = upsord3 = new Vector3(KITC_KNIFE.transform.position.x,KITC_KNIFE.transform.position.y,summ3=ham1.transform.position.z+0.01347f);
+				KITC_KNIFE.transform.position = new Vector3(ham1.transform.position.x-1.1729f,KITC_KNIFE.transform.position.y,KITC_KNIFE.transform.position.z);
+				KITC_KNIFE.transform.position = new Vector3(KITC_KNIFE.transform.position.x,ham1.transform.position.y,KITC_KNIFE.transform.position.z);
+				KITC_KNIFE.transform.position = new Vector3(KITC_KNIFE.transform.position.x,KITC_KNIFE.transform.position.y,ham1.transform.position.z+0.01347f);
 			}
 		}
 		else if(other.name=="Torch")
@@ -906,15 +880,9 @@ public class burgertrigger : MonoBehaviour
 				yield return new WaitForSeconds(0.5f);
 				rollingpin2.SetActive(false);
 				rollingpin2.rigidbody.useGravity=false;
-				float summ;
-				Vector3 upsord;
-				rollingpin2.transform.position = upsord = new Vector3(summ=ham1.transform.position.x-1.1729f,rollingpin2.transform.position.y,rollingpin2.transform.position.z);
-				float summ2;
-				Vector3 upsord2;
-				rollingpin2.transform.position = upsord2 = new Vector3(rollingpin2.transform.position.x,summ2=ham1.transform.position.y,rollingpin2.transform.position.z);
-				float summ3;
-				Vector3 upsord3;
-				rollingpin2.transform.position = upsord3 = new Vector3(rollingpin2.transform.position.x,rollingpin2.transform.position.y,summ3=ham1.transform.position.z+0.01347f);
+				rollingpin2.transform.position = new Vector3(ham1.transform.position.x-1.1729f,rollingpin2.transform.position.y,rollingpin2.transform.position.z);
+				rollingpin2.transform.position = new Vector3(rollingpin2.transform.position.x,ham1.transform.position.y,rollingpin2.transform.position.z);
+				rollingpin2.transform.position = new Vector3(rollingpin2.transform.position.x,rollingpin2.transform.position.y,ham1.transform.position.z+0.01347f);
 			}
 		}
 			else if(other.name=="spatula"||other.name=="fork"||other.name=="ladle"||other.name=="spoon")
@@ -941,15 +909,9 @@ public class burgertrigger : MonoBehaviour
 				yield return new WaitForSeconds(0.5f);
 				spatula2.SetActive(false);
 				spatula2.rigidbody.useGravity=false;
-				float summ;
-				Vector3 upsord;
-				spatula2.transform.position = upsord = new Vector3(summ=ham1.transform.position.x-1.1729f,spatula2.transform.position.y,spatula2.transform.position.z);
-				float summ2;
-				Vector3 upsord2;
-				spatula2.transform.position = upsord2 = new Vector3(spatula2.transform.position.x,summ2=ham1.transform.position.y,spatula2.transform.position.z);
-				float summ3;
-				Vector3 upsord3;
-				spatula2.transform.position = upsord3 = new Vector3(spatula2.transform.position.x,spatula2.transform.position.y,summ3=ham1.transform.position.z+0.01347f);
+				spatula2.transform.position = new Vector3(ham1.transform.position.x-1.1729f,spatula2.transform.position.y,spatula2.transform.position.z);
+				spatula2.transform.position = new Vector3(spatula2.transform.position.x,ham1.transform.position.y,spatula2.transform.position.z);
+				spatula2.transform.position = new Vector3(spatula2.transform.position.x,spatula2.transform.position.y,ham1.transform.position.z+0.01347f);
 			}
 		}
 			else if(other.name=="toast")
@@ -976,15 +938,9 @@ public class burgertrigger : MonoBehaviour
 				yield return new WaitForSeconds(0.5f);
 				toast2.SetActive(false);
 				toast2.rigidbody.useGravity=false;
-				float summ;
-				Vector3 upsord;
-				toast2.transform.position = upsord = new Vector3(summ=ham1.transform.position.x-1.1729f,toast2.transform.position.y,toast2.transform.position.z);
-				float summ2;
-				Vector3 upsord2;
-				toast2.transform.position = upsord2 = new Vector3(toast2.transform.position.x,summ2=ham1.transform.position.y,toast2.transform.position.z);
-				float summ3;
-				Vector3 upsord3;
-				toast2.transform.position = upsord3 = new Vector3(toast2.transform.position.x,toast2.transform.position.y,summ3=ham1.transform.position.z+0.01347f);
+				toast2.transform.position = new Vector3(ham1.transform.position.x-1.1729f,toast2.transform.position.y,toast2.transform.position.z);
+				toast2.transform.position = new Vector3(toast2.transform.position.x,ham1.transform.position.y,toast2.transform.position.z);
+				toast2.transform.position = new Vector3(toast2.transform.position.x,toast2.transform.position.y,ham1.transform.position.z+0.01347f);
 			}
 		}
 		else if(other.name=="Torch"|| other.name=="toast"|| other.name=="knife"||other.name=="Cylinder" || other.name=="spatula" || other.name=="Pot"|| other.name=="fork"||other.name=="ladle"||other.name=="spoon")ham.rigidbody.useGravity=true;

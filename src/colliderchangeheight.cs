@@ -30,52 +30,36 @@ public class colliderchangeheight : MonoBehaviour
 	{
 		yield return new WaitForSeconds( 0.2f );
 		capsuleCollider.direction = 2;
-		float value = 0.2f;
-		Vector3 value2;
-		Vector3 value3 = value2 = capsuleCollider.center;
-		float y;
-		value3.y = y = value;
-		Vector3 vector;
-		capsuleCollider.center = vector = value3;
+		Vector3 center = capsuleCollider.center;
+		center.y = 0.2f;
+		capsuleCollider.center = center;
 	}
 	
 	public virtual IEnumerator wait0()
 	{
 		yield return new WaitForSeconds( 0.2f );
 		capsuleCollider.direction = 2;
-		float value = 1.7f;
-		Vector3 value2;
-		Vector3 value3 = value2 = capsuleCollider.center;
-		float y;
-		value3.y = y = value;
-		Vector3 vector;
-		capsuleCollider.center = vector = value3;
+		Vector3 center = capsuleCollider.center;
+		center.y = 1.7f;
+		capsuleCollider.center = center;
 	}
 	
 	public virtual IEnumerator wait1()
 	{
 		yield return new WaitForSeconds( 1.5f );
 		capsuleCollider.direction = 1;
-		float value = 0.9105843f;
-		Vector3 value2;
-		Vector3 value3 = value2 = capsuleCollider.center;
-		float y;
-		value3.y = y = value;
-		Vector3 vector;
-		capsuleCollider.center = vector = value3;
+		Vector3 center = capsuleCollider.center;
+		center.y = 0.9105843f;
+		capsuleCollider.center = center;
 	}
 	
 	public virtual IEnumerator wait3()
 	{
 		yield return new WaitForSeconds( 1f );
 		capsuleCollider.direction = 1;
-		float value = 0.9105843f;
-		Vector3 value2;
-		Vector3 value3 = value2 = capsuleCollider.center;
-		float y;
-		value3.y = y = value;
-		Vector3 vector;
-		capsuleCollider.center = vector = value3;
+		Vector3 center = capsuleCollider.center;
+		center.y = 0.9105843f;
+		capsuleCollider.center = center;
 	}
 	
 	public virtual void Main()

@@ -18,8 +18,6 @@ public class gapbanana : MonoBehaviour
 	
 	public virtual void Update()
 	{
-		float value;
-		Vector3 value2;
 		if ( bananamove2.xcv >= transform.position.x + x2 )
 		{
 		}
@@ -28,12 +26,9 @@ public class gapbanana : MonoBehaviour
 		}
 		else
 		{
-			value = transform.position.x + x3;
-			value2 = GameObject.Find( "Banana" ).transform.position;
-			float x;
-			value2.x = x = value;
-			Vector3 vector;
-			GameObject.Find( "Banana" ).transform.position = vector = value2;
+			Vector3 position = GameObject.Find( "Banana" ).transform.position;
+			position.x = transform.position.x + x3;
+			GameObject.Find( "Banana" ).transform.position = position;
 		}
 	}
 	
