@@ -25,10 +25,9 @@ public class movelookat2 : MonoBehaviour {
     }
     void Update() { }
     void OnCollisionEnter(Collision col) {
-        var a = 10;
         var b = transform.position;
-        var d = b.z = a;
-        var g = transform.position = b;
+        b.z = 10;
+        transform.position = b;
         rigidbody.velocity = Vector3.zero;
         transform.rotation = Quaternion.Slerp(transform.rotation,originalRotationValue,111);
     }
